@@ -242,17 +242,6 @@ namespace Support_900
         #endregion
         #endregion
 
-        class Line
-        {
-            public bool header;
-            public string text;
-            public void SetInfo(bool header, string text)
-            {
-                this.header = header;
-                this.text = text;
-            }
-        }
-
         enum ProgressType
         {
             PROGRESS_DEBUG_OUTPUT = 0,

@@ -12,8 +12,6 @@ using Support_900.Properties;
 using System.Timers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Support_900.baseClasses;
-using Support_900.Communication;
 
 namespace Support_900
 {

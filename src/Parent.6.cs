@@ -757,7 +757,7 @@ namespace Support_900
                     rtbIncoming.AppendText("\n" + infoPageParser.Version);
                     rtbIncoming.AppendText("\n" + infoPageParser.Subversion);
                 }
-                DepartmentNameEntry departmentNameEntry = new DepartmentNameEntry((Int32)applicationSetup.CustomOptions, infoPageParser.DepartmentNameLine1, infoPageParser.DepartmentNameLine2,
+                DepartmentNameEntry departmentNameEntry = new DepartmentNameEntry(applicationSetup.CustomOptions, infoPageParser.DepartmentNameLine1, infoPageParser.DepartmentNameLine2,
                                                                                      infoPageParser.DepartmentNameLine3);
 
 

@@ -15,8 +15,6 @@ using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using Support_900.Updates;
-using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Linq;

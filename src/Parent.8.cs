@@ -11,11 +11,8 @@ using System.Deployment.Application;
  * in Project Options
  */
 
-using Server;
-using NetworkComms.Tools;
 using System.Security.Permissions;
 using Newtonsoft.Json;
-using ServiceTools_900;
 
 
 

@@ -8,7 +8,6 @@ using System.Deployment.Application;
 using System.Security.Principal;
 using System.Drawing.Drawing2D;
 
-using FE = Support_900.Control_Interface.FEflow_readonly;
 
 using System.Management;
 using Newtonsoft.Json;

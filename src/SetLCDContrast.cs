@@ -16,7 +16,7 @@ namespace Support_900
         private void Contrast_GotFocus(object sender, EventArgs e)
         {
             // Hide the caret when the control gets the focus.
-            HideCaret(Contrast.Controls[1].Handle);
+            try { HideCaret(Contrast.Controls[1].Handle); } catch (EntryPointNotFoundException) { } catch (DllNotFoundException) { }
         }
 
         public SetLCDContrast(string contrast)

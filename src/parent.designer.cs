@@ -4,7 +4,6 @@ namespace Support_900
     using System.Windows.Forms;
     using System.Deployment.Application;
     using Newtonsoft.Json;
-    using LZ77;
 
     public partial class Parent : Form
     {

@@ -1,0 +1,92 @@
+// Stand-in for the I-900 instrument, for running Support-900 on a machine without one.
+//
+// It makes a socat pseudo-terminal pair, <port> for the program and <port>.device for itself,
+// and answers the program's frames over it from a simulated instrument state
+// (shared/design/instrument-protocol.md). The host stand-ins in stubs/Host show the instrument as
+// plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
+// stand-in exits.
+//
+//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent]
+//
+//   port        the program's end of the link; default $I900_PORT, else /tmp/i900
+//   --taiwan    a custom (Taiwan) instrument: version 1.0.4120, customer TW, language ZH
+//   --empty-db  start with an empty service database
+//   --silent    read and log every request but answer nothing (time-out tests)
+
+using System;
+
+namespace I900_StandIn
+{
+    class Program
+    {
+        static int Main(string[] args)
+        {
+            string port = null;
+            bool taiwan = false;
+            bool emptyDatabase = false;
+            bool silent = false;
+
+            foreach (string arg in args)
+            {
+                if (arg == "--taiwan")
+                    taiwan = true;
+                else if (arg == "--empty-db")
+                    emptyDatabase = true;
+                else if (arg == "--silent")
+                    silent = true;
+                else if (arg.StartsWith("-") || port != null)
+                {
+                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent]");
+                    return 2;
+                }
+                else
+                    port = arg;
+            }
+            if (port == null)
+                port = Environment.GetEnvironmentVariable("I900_PORT");
+            if (string.IsNullOrEmpty(port))
+                port = "/tmp/i900";
+
+            PtyLink link = new PtyLink(port);
+            try
+            {
+                link.Start();
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("I-900 stand-in: " + ex.Message);
+                link.Stop();
+                return 1;
+            }
+            Console.CancelKeyPress += (sender, e) => link.Stop();
+
+            Instrument instrument = new Instrument(link, taiwan, emptyDatabase, silent);
+            Console.WriteLine("I-900 stand-in ready on " + port
+                + (taiwan ? " (Taiwan)" : "") + (emptyDatabase ? " (empty database)" : "") + (silent ? " (silent)" : ""));
+
+            while (!instrument.PoweredOff)
+            {
+                Frame frame = link.ReadFrame();
+                if (frame == null)
+                {
+                    Console.WriteLine("I-900 stand-in: port closed");
+                    break;
+                }
+                Console.WriteLine("<- " + Instrument.Code(frame.Command)
+                    + (frame.Payload.Length > 0 ? " " + Instrument.Printable(frame.Payload) : ""));
+                try
+                {
+                    instrument.Handle(frame);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("   failed: " + ex.Message);
+                }
+            }
+
+            link.Stop();
+            Console.WriteLine("I-900 stand-in powered off");
+            return 0;
+        }
+    }
+}
