@@ -34,8 +34,10 @@ namespace Support_900
 
         private void Ok_Click(object sender, EventArgs e)
         {
-            _cellPrefix = CellPrefixTB.Text;
-            _cellNumber = CellNumberTB.Text;
+            // '|' separates the info-block fields. PurgePipe stops it being typed, and this
+            // removes any that came in by pasting.
+            _cellPrefix = CellPrefixTB.Text.Replace("|", "");
+            _cellNumber = CellNumberTB.Text.Replace("|", "");
             DialogResult = DialogResult.OK;
         }
 

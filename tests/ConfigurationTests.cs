@@ -66,7 +66,11 @@ namespace Support_900.Tests
         public void BlockBMissingFieldsIsRefused()
         {
             Config_Block_B blockB = new Config_Block_B();
-            Assert.False(blockB.parseStreamIn(Reply("1,15,23,")));
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Assert.False(blockB.parseStreamIn(Reply("1,15,23,")));
+                Assert.True(dialogs.Said("not supporting all parameters"));
+            }
         }
 
         [Fact]
