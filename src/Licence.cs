@@ -255,7 +255,7 @@ namespace Support_900
             }
             else//not been activated yet...
             {
-                if (timeLeftToInstall() < 0)
+                if (timeLeftToInstall() <= 0)
                 {
                     licenceErrorString = "Licence installation grace period has expired.";
                     return false;
