@@ -110,10 +110,11 @@ namespace Support_900.Tests
                 answers.Enqueue(form =>
                 {
                     Gui.Get<CheckBox>(form, "chkEnableSettingsPassword").Checked = true;
+                    Gui.Click(form, "btnSubmit");
                     Type(form, "txtEnterPassword", "pw1");
                     Type(form, "txtConfirmPassword", "pw2");
                     Gui.Click(form, "btnSubmit");
-                    mismatch = Text(form, "labInstructions");
+                    mismatch = form.Visible ? Text(form, "labInstructions") : "closed";
                     Type(form, "txtConfirmPassword", "pw1");
                     Gui.Click(form, "btnSubmit");
                 });
