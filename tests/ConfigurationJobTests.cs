@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Support_900.Tests
+{
+    /// <summary>
+    /// The configuration jobs with the I-900 stand-in: read, edit and write, save and open a
+    /// .cfg_900 file, the custom block of a custom (Taiwan) instrument, and an instrument that
+    /// does not answer.
+    /// </summary>
+    public class ConfigurationJobTests : IDisposable
+    {
+        static string[] Steps(ProgramUnderTest program)
+        {
+            return Gui.Get<ListBox>(program.Control<Feedback>("progress"), "StepsLB").Items.Cast<string>().ToArray();
+        }
+
+        static string Text(ProgramUnderTest program, string name)
+        {
+            return program.Control<Control>(name).Text;
+        }
+
+        static void Edit(ProgramUnderTest program, string name, string text)
+        {
+            program.Control<Control>(name).Text = text;
+        }
+
+        static string Zone(ProgramUnderTest program)
+        {
+            return ((TimeZoneInfo)program.Control<ComboBox>("TimeZoneCB").SelectedItem).Id;
+        }
+
+        /// <summary>
+        /// a button of the main window: PerformClick does nothing on a window never shown
+        /// </summary>
+        static void Press(ProgramUnderTest program, string button)
+        {
+            Gui.Call(program.Control<Button>(button), "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// the settings the jobs read; they are static, so each test gives them back as it found them
+        /// </summary>
+        readonly ApplicationSetup setup = Parent.applicationSetup;
+        readonly bool[] found = { Parent.applicationSetup.OpenFileBeforeConfiguring, Parent.applicationSetup.SendSerialNumberWithConfiguration, Parent.applicationSetup.SendTimeDateWithConfiguration };
+
+        void Setup(bool openFileBeforeConfiguring)
+        {
+            setup.OpenFileBeforeConfiguring = openFileBeforeConfiguring;
+            setup.SendSerialNumberWithConfiguration = false;
+            setup.SendTimeDateWithConfiguration = true;
+        }
+
+        public void Dispose()
+        {
+            setup.OpenFileBeforeConfiguring = found[0];
+            setup.SendSerialNumberWithConfiguration = found[1];
+            setup.SendTimeDateWithConfiguration = found[2];
+        }
+
+        /// <summary>
+        /// Mono's file dialogs run a form of their own: type the name into it and press its
+        /// Open/Save button, as a user does.
+        /// </summary>
+        static void AnswerFileDialog(ProgramUnderTest program, FileDialog dialog, string file)
+        {
+            Type form = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            Gui.Get<Dictionary<Type, Action<Form>>>(program.Dialogs, "handlers")[form] = f =>
+            {
+                Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                Gui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void ReadShowsTheInstrumentsValuesOnEveryTab()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Assert.Equal("0", Text(program, "ServicePeriodTB"));
+
+                program.Click("readConfiguration");
+
+                Assert.Equal("60", Text(program, "ServicePeriodTB"));
+                Assert.Equal("49", Text(program, "txtMouthpieceBand2Higher"));
+                Assert.Equal("Europe/London", Zone(program));
+                Assert.Equal("60", Text(program, "RtcMaxDriftFromGps"));
+                Assert.Single(program.Dialogs.Opened.OfType<Feedback>());
+                Assert.Equal(new[] { "Configuration block A read - OK", "Configuration block B read - OK", "Bands read - OK", "Time zone data read - OK" }, Steps(program));
+            }
+        }
+
+        [Fact]
+        public void EditsWrittenAreHeldByTheInstrumentAndAConfigurationErrorIsShown()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Setup(false);
+                program.Click("requestConfigurationFromDeviceToolStripMenuItem");
+                Edit(program, "ServicePeriodTB", "90");
+                Edit(program, "txtMouthpieceBand2Higher", "59");
+                program.Control<ComboBox>("TimeZoneCB").SelectedItem = TimeZoneInfo.FindSystemTimeZoneById("Europe/Paris");
+                Edit(program, "RtcMaxDriftFromGps", "30");
+
+                program.Click("writeConfiguration");
+                Assert.Contains("Configuration block A written - OK", Steps(program));
+                Assert.Contains("Time zone data written - OK", Steps(program));
+
+                Edit(program, "ServicePeriodTB", "1");
+                Edit(program, "txtMouthpieceBand2Higher", "1");
+                Edit(program, "RtcMaxDriftFromGps", "1");
+                program.Click("readConfiguration");
+                Assert.Equal("90", Text(program, "ServicePeriodTB"));
+                Assert.Equal("59", Text(program, "txtMouthpieceBand2Higher"));
+                Assert.Equal("Europe/Paris", Zone(program));
+                Assert.Equal("30", Text(program, "RtcMaxDriftFromGps"));
+
+                // a comma in a band's text makes a block the instrument refuses
+                Edit(program, "txtMouthpieceBand2Line1", "Warn, high");
+                program.Click("sendConfigurationToDeviceToolStripMenuItem");
+                Assert.True(program.Dialogs.Said("There is a data fault"));
+                Assert.True(program.Dialogs.Said("53 fields received, 52 expected"));
+                program.Click("readConfiguration");
+                Assert.Equal("Warn", Text(program, "txtMouthpieceBand2Line1"));
+            }
+        }
+
+        [Fact]
+        public void SavedFileOpensReadyToWrite()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "i5-job.cfg_900");
+            File.Delete(file);
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Setup(true);
+                program.Click("readConfiguration");
+                Edit(program, "ServicePeriodTB", "120");
+                Edit(program, "txtCupBand2Higher", "59");
+                AnswerFileDialog(program, program.Control<SaveFileDialog>("saveFileDialog1"), file);
+                program.Click("saveAsToolStripMenuItem");
+                Assert.True(File.Exists(file));
+
+                program.Click("readConfiguration");
+                Assert.Equal("60", Text(program, "ServicePeriodTB"));
+                AnswerFileDialog(program, program.Control<OpenFileDialog>("openFileDialog1"), file);
+                program.Click("LoadConfigurationTS");
+                Assert.Equal("120", Text(program, "ServicePeriodTB"));
+                Assert.Equal("59", Text(program, "txtCupBand2Higher"));
+                Assert.Equal(file, program.Control<ToolStripItem>("CurrentConfigFileTS").Text);
+
+                program.Click("writeConfiguration");
+                Assert.False(program.Dialogs.Said("You must open a configuration file"));
+                Assert.Contains(program.Instrument.Log, l => l.Contains("SEND_CONFIG_BLOCK_A") && l.Contains(",-200,120,"));
+                Assert.Contains(program.Instrument.Log, l => l.Contains("SET_INFORMATION_PAGE") && l.Contains("|i5-job.cfg_900|"));
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void CustomBlockOfACustomInstrumentIsReadEditedAndWritten()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new[] { "--taiwan" }))
+            {
+                Setup(false);
+                program.Click("readConfiguration");
+                Assert.Contains("Custom block read - OK", Steps(program));
+
+                decimal copiesShown = 0;
+                program.Dialogs.On<Custom>(custom =>
+                {
+                    copiesShown = Gui.Get<NumericUpDown>(custom, "NumberOfCopiesNUD").Value;
+                    Gui.Get<CheckBox>(custom, "SendCustomBlockWithConfigCB").Checked = true;
+                    Gui.Get<NumericUpDown>(custom, "NumberOfCopiesNUD").Value = 3;
+                    Gui.Get<Button>(custom, "Ok").PerformClick();
+                });
+                Press(program, "CustomOptions");
+                Assert.Equal(1, copiesShown);
+
+                program.Click("writeConfiguration");
+                Assert.Contains("Custom block written - OK", Steps(program));
+
+                program.Click("readConfiguration");
+                program.Dialogs.On<Custom>(custom =>
+                {
+                    copiesShown = Gui.Get<NumericUpDown>(custom, "NumberOfCopiesNUD").Value;
+                    custom.DialogResult = DialogResult.Cancel;
+                });
+                Press(program, "CustomOptions");
+                Assert.Equal(3, copiesShown);
+            }
+        }
+
+        [Fact]
+        public void InstrumentThatDoesNotAnswerEndsInTheTimeOutMessage()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new[] { "--silent" }))
+            {
+                program.Click("readConfiguration");
+                Assert.True(program.Dialogs.Said("There is a communications time-out fault"));
+                Assert.Empty(program.Dialogs.Opened.OfType<Feedback>());
+            }
+        }
+    }
+}
