@@ -175,6 +175,14 @@ namespace I900_StandIn
         }
 
         /// <summary>
+        /// the information page's flags at start (--flags)
+        /// </summary>
+        public void SetFlags(string flags)
+        {
+            info[0] = flags;
+        }
+
+        /// <summary>
         /// configuration blocks back to the section 4 samples (start and RESET_DEFAULTS); the
         /// information page, clock and service database are kept
         /// </summary>

@@ -6,12 +6,14 @@
 // plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
 // stand-in exits.
 //
-//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent]
+//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]
 //
 //   port        the program's end of the link; default $I900_PORT, else /tmp/i900
 //   --taiwan    a custom (Taiwan) instrument: version 1.0.4120, customer TW, language ZH
 //   --empty-db  start with an empty service database
 //   --silent    read and log every request but answer nothing (time-out tests)
+//   --flags=TEXT  start with TEXT as the information page's flags (a number, or text the
+//               program must refuse)
 
 using System;
 
@@ -25,6 +27,7 @@ namespace I900_StandIn
             bool taiwan = false;
             bool emptyDatabase = false;
             bool silent = false;
+            string flags = null;
 
             foreach (string arg in args)
             {
@@ -34,9 +37,11 @@ namespace I900_StandIn
                     emptyDatabase = true;
                 else if (arg == "--silent")
                     silent = true;
+                else if (arg.StartsWith("--flags="))
+                    flags = arg.Substring("--flags=".Length);
                 else if (arg.StartsWith("-") || port != null)
                 {
-                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent]");
+                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]");
                     return 2;
                 }
                 else
@@ -61,6 +66,8 @@ namespace I900_StandIn
             Console.CancelKeyPress += (sender, e) => link.Stop();
 
             Instrument instrument = new Instrument(link, taiwan, emptyDatabase, silent);
+            if (flags != null)
+                instrument.SetFlags(flags);
             Console.WriteLine("I-900 stand-in ready on " + port
                 + (taiwan ? " (Taiwan)" : "") + (emptyDatabase ? " (empty database)" : "") + (silent ? " (silent)" : ""));
 
