@@ -897,7 +897,7 @@ bool getTimeZoneConfiguration()
 
                 if (df == true)
                 {
-                    if ((flagsVal & unchecked((ushort)~(ushort)instrumentInformation.EVALUATION_MODE)) == unchecked((ushort)~(ushort)instrumentInformation.EVALUATION_MODE))
+                    if ((flagsVal & unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE)) != unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE))
                     {
                         evalMode = true;
                     }
