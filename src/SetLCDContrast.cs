@@ -33,7 +33,8 @@ namespace Support_900
 
         private void SetLCDContrast_Shown(object sender, EventArgs e)
         {
-            Contrast.Text = _contrast;
+            // Value, not Text: Mono shows a Text set in code but keeps Value, which the arrows step, at 0.
+            Contrast.Value = Convert.ToDecimal(_contrast);
         }
 
         private void Ok_Click(object sender, EventArgs e)
