@@ -388,8 +388,9 @@ namespace Support_900
 
             printDoc.DocumentName = "My Document Name";
 
-            // The handler is added each time this method runs, and every handler attached to
-            // PrintPage runs for each page.
+            // The handler is attached once, however often this method runs, so each page is drawn once.
+            printDoc.PrintPage -=
+                new PrintPageEventHandler(printDoc_PrintPage);
             printDoc.PrintPage +=
                 new PrintPageEventHandler(printDoc_PrintPage);
 
