@@ -1,7 +1,8 @@
 // Part of the I-900 stand-in: stands in for the instrument's firmware. It keeps the
 // instrument's state (identity, information page, configuration blocks A and B, bands, time zone,
-// wet and dry curves, custom block, clock, service database) and answers each command from that
-// state, as shared/design/instrument-protocol.md sections 2.9, 3, 4 and 4.1 describe.
+// wet and dry curves, custom block, clock, service database, remote-control function) and
+// answers each command from that state, as shared/design/instrument-protocol.md sections 2.9, 3,
+// 4 and 4.1 describe.
 
 using System;
 using System.Collections.Generic;
@@ -46,12 +47,17 @@ namespace I900_StandIn
         const ushort RESET_ENGINEERING_INFO_PAGE = 0x0026;
         const ushort GET_COMMON_DATA = 0x0027;
         const ushort REQUEST_CALIBRATION_ADJUST = 0x0028;
+        const ushort REQUEST_FLOW_CALIBRATION = 0x0029;
         const ushort REQUEST_CALIBRATION_CHECK = 0x002B;
+        const ushort REQUEST_FLOW_CHECK = 0x002C;
         const ushort SET_DATE_TIME_DO_NOT_RELEASE_MUTEX = 0x002D;
+        const ushort MS_SAMPLE = 0x0030;
+        const ushort MS_EXIT_MODE = 0x0031;
         const ushort GET_DRY_CURVE_INFO = 0x0032;
         const ushort SET_DRY_CURVE_INFO = 0x0033;
         const ushort GET_WET_CURVE_INFO = 0x0035;
         const ushort SET_WET_CURVE_INFO = 0x0036;
+        const ushort SET_ONLINE_MODE = 0x003C;
         const ushort RESET_DEFAULTS = 0x003D;
         const ushort DEBUG_ON = 0x004B;
         const ushort DEBUG_OFF = 0x004C;
@@ -135,6 +141,9 @@ namespace I900_StandIn
         int powerOnCount = 12;
         DateTime engineeringSince;
         uint testsAtEngineeringReset;
+
+        // remote control (section 3.13): what the instrument was last asked to run
+        string remoteFunction = "idle";
 
         volatile bool debugStreaming;
 
@@ -333,10 +342,27 @@ namespace I900_StandIn
                 // remote control: no replies
                 case REQUEST_CALIBRATION_ADJUST:
                     lastCalibration = Now();
+                    Remote("calibration adjust, " + CalibrationRequest(p));
                     break;
                 case REQUEST_CALIBRATION_CHECK:
                     lastCheck = Now();
                     nextCheck = lastCheck.AddMonths(6);
+                    Remote("calibration check, " + CalibrationRequest(p));
+                    break;
+                case REQUEST_FLOW_CALIBRATION:
+                    Remote("flow calibration, MS " + OnOff(Fields(p, ',')[0]));
+                    break;
+                case REQUEST_FLOW_CHECK:
+                    Remote("flow check, MS " + OnOff(Fields(p, ',')[0]));
+                    break;
+                case SET_ONLINE_MODE:
+                    Remote("on-line");
+                    break;
+                case MS_SAMPLE:
+                    Console.WriteLine("   remote: MS sample taken (" + remoteFunction + ")");
+                    break;
+                case MS_EXIT_MODE:
+                    Remote("idle");
                     break;
                 case SHUTDOWN:
                     PoweredOff = true;
@@ -377,10 +403,37 @@ namespace I900_StandIn
                     break;
 
                 default:
-                    // TEST_CONNECTION, flow calibration/check, MS sample/exit, online mode and the
-                    // codes the program never sends: nothing to answer
+                    // TEST_CONNECTION and the codes the program never sends: nothing to answer
                     break;
             }
+        }
+
+        // ---------------------------------------------------------------- remote control
+
+        void Remote(string function)
+        {
+            remoteFunction = function;
+            Console.WriteLine("   remote: " + function);
+        }
+
+        /// <summary>
+        /// leg,baro,ms,unitsIdx,ratioIdx,conc as the program sends them
+        /// </summary>
+        static string CalibrationRequest(byte[] payload)
+        {
+            string[] f = Fields(payload, ',');
+            if (f.Length != 6)
+                return f.Length + " fields, 6 expected";
+            string[] legs = { "dry", "wet", "both" };
+            int leg;
+            string legName = int.TryParse(f[0], out leg) && leg >= 0 && leg < legs.Length ? legs[leg] : f[0];
+            return "leg " + legName + ", barometric " + OnOff(f[1]) + ", MS " + OnOff(f[2])
+                + ", units " + f[3] + ", ratio " + f[4] + ", standard " + f[5];
+        }
+
+        static string OnOff(string flag)
+        {
+            return flag == "1" ? "on" : "off";
         }
 
         // ---------------------------------------------------------------- replies
