@@ -36,14 +36,6 @@ namespace Support_900.Tests
         }
 
         /// <summary>
-        /// a button of the main window: PerformClick does nothing on a window never shown
-        /// </summary>
-        static void Press(ProgramUnderTest program, string button)
-        {
-            Gui.Call(program.Control<Button>(button), "OnClick", EventArgs.Empty);
-        }
-
-        /// <summary>
         /// the settings the jobs read; they are static, so each test gives them back as it found them
         /// </summary>
         readonly ApplicationSetup setup = Parent.applicationSetup;
@@ -69,12 +61,11 @@ namespace Support_900.Tests
         /// </summary>
         static void AnswerFileDialog(ProgramUnderTest program, FileDialog dialog, string file)
         {
-            Type form = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
-            Gui.Get<Dictionary<Type, Action<Form>>>(program.Dialogs, "handlers")[form] = f =>
+            program.Dialogs.OnCommonDialog(f =>
             {
                 Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
                 Gui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            };
+            });
         }
 
         [Fact]
@@ -178,7 +169,7 @@ namespace Support_900.Tests
                     Gui.Get<NumericUpDown>(custom, "NumberOfCopiesNUD").Value = 3;
                     Gui.Get<Button>(custom, "Ok").PerformClick();
                 });
-                Press(program, "CustomOptions");
+                program.Click("CustomOptions");
                 Assert.Equal(1, copiesShown);
 
                 program.Click("writeConfiguration");
@@ -190,7 +181,7 @@ namespace Support_900.Tests
                     copiesShown = Gui.Get<NumericUpDown>(custom, "NumberOfCopiesNUD").Value;
                     custom.DialogResult = DialogResult.Cancel;
                 });
-                Press(program, "CustomOptions");
+                program.Click("CustomOptions");
                 Assert.Equal(3, copiesShown);
             }
         }

@@ -42,11 +42,6 @@ namespace Support_900.Tests
         /// a button's click as the user makes it: Button.PerformClick does nothing on Mono while
         /// the form has never been shown (the harness keeps it hidden, behind the licence)
         /// </summary>
-        static void Press(ProgramUnderTest program, string button)
-        {
-            Gui.Call(program.Control<Button>(button), "OnClick", System.EventArgs.Empty);
-        }
-
         static void Check(ProgramUnderTest program, string box, bool value)
         {
             program.Control<CheckBox>(box).Checked = value;
@@ -97,15 +92,15 @@ namespace Support_900.Tests
             using (ProgramUnderTest program = Start())
             {
                 Check(program, "packageDebugCB", true);
-                Press(program, "Testbtn");
+                program.Click("Testbtn");
                 Received(program, "0x0000 TEST_CONNECTION");
                 Assert.Contains(">  TEST CONNECTION HEX:0", Pane(program, "rtbIncoming"));
 
-                Press(program, "getVersion");
+                program.Click("getVersion");
                 Received(program, "0x0017 GET_VERSIONS");
                 Gui.WaitFor(() => Pane(program, "rtbIncoming").Contains("Buffer <I-900,1.0.1120,1.0.7,STD,GEN,EN,"));
 
-                Press(program, "powerOff");
+                program.Click("powerOff");
                 Received(program, "0x0004 SHUTDOWN");
                 Assert.Contains(">  OFF HEX:4", Pane(program, "rtbIncoming"));
                 Gui.WaitFor(() => program.Instrument.HasExited && !program.Connected);
@@ -119,7 +114,7 @@ namespace Support_900.Tests
             using (ProgramUnderTest program = Start())
             {
                 Check(program, "packageDebugCB", true);
-                Press(program, "DebugOn");
+                program.Click("DebugOn");
                 Received(program, "0x004B DEBUG_ON");
                 Assert.True(program.Control<CheckBox>("RawDebugCB").Checked);
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Split('\n').Count(l => l.Contains("FC 0 mV")) >= 2);
@@ -133,7 +128,7 @@ namespace Support_900.Tests
                 Check(program, "RawDebugCB", true);
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Length > shown);
 
-                Press(program, "DebugOff");
+                program.Click("DebugOff");
                 Received(program, "0x004C DEBUG_OFF");
                 Assert.False(program.Control<CheckBox>("RawDebugCB").Checked);
                 Assert.Contains(">  DEBUG ON HEX:4B", Pane(program, "rtbIncoming"));
@@ -145,7 +140,7 @@ namespace Support_900.Tests
 
                 // the byte trace of a reply, and the port the driver reports
                 Check(program, "vcpdebugCB", true);
-                Press(program, "getVersion");
+                program.Click("getVersion");
                 Gui.WaitFor(() => Pane(program, "rtbIncoming").Contains("CRC OK"));
                 Assert.Contains("START", Pane(program, "rtbIncoming"));
                 Assert.Contains("LEN=32", Pane(program, "rtbIncoming"));
@@ -164,17 +159,17 @@ namespace Support_900.Tests
         {
             using (ProgramUnderTest program = Start())
             {
-                Press(program, "FlashInfo");
+                program.Click("FlashInfo");
                 Received(program, "0x0019 FLASH_DIAGNOSTIC_GET_INFORMATION");
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Tags oldest 1, newest 3, erase 0"));
 
-                Press(program, "AllSectorInfo");
+                program.Click("AllSectorInfo");
                 Received(program, "0x001A FLASH_DIAGNOSTIC_ALL_SECTORS_INFORMATION");
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Sector 1: tags 1-3"));
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Sectors 2-511: erased"));
 
                 program.Control<TextBox>("sectorNumTextBox").Text = "1";
-                Press(program, "SectorNumberInfo");
+                program.Click("SectorNumberInfo");
                 Received(program, "0x001B FLASH_DIAGNOSTIC_READ_A_SECTOR \"1\"");
                 Assert.True(program.Control<CheckBox>("RawDebugCB").Checked);
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("001000: 31 32 33 34 35 36 2C 31"));
@@ -187,7 +182,7 @@ namespace Support_900.Tests
             using (ProgramUnderTest program = Start())
             {
                 Check(program, "packageDebugCB", true);
-                Press(program, "AddServiceRecord");
+                program.Click("AddServiceRecord");
                 Received(program, "0x000F ADD_SDB_RECORD");
 
                 Check(program, "autoWriteSDBRecordCB", true);
@@ -196,7 +191,7 @@ namespace Support_900.Tests
                 Gui.Pump(300);
                 int newest = 3 + program.Instrument.Log.Count(l => l.StartsWith("<- 0x000F ADD_SDB_RECORD"));
 
-                Press(program, "GetServiceMetaData");
+                program.Click("GetServiceMetaData");
                 Gui.WaitFor(() => Pane(program, "rtbIncoming").Contains("META : 1," + newest + ",0,256," + newest + ","));
 
                 // the next download reads every record, the new ones included; after
@@ -209,9 +204,9 @@ namespace Support_900.Tests
                 Assert.Equal(newest, program.Control<System.Collections.Generic.List<string>>("dbRecords").Count);
                 Received(program, "0x0010 GET_SDB_RECORD \"" + newest + "\\0\"");
 
-                Press(program, "InitialiseServiceMetaData");
+                program.Click("InitialiseServiceMetaData");
                 Received(program, "0x0011 INIT_SDB_META_DATA");
-                Press(program, "GetServiceMetaData");
+                program.Click("GetServiceMetaData");
                 Gui.WaitFor(() => Pane(program, "rtbIncoming").Contains("META : 1," + newest + "," + newest + ",256,"));
                 program.Click("reportDownload");
                 Gui.WaitFor(() => program.Dialogs.Said("Customer Database is Empty"));
@@ -230,19 +225,19 @@ namespace Support_900.Tests
                 program.Control<ComboBox>("calibrationRatioCB").SelectedIndex = 1;
                 program.Control<TextBox>("calibrationSTD").Text = "450";
 
-                Press(program, "runCalibration");
+                program.Click("runCalibration");
                 Received(program, "0x0028 REQUEST_CALIBRATION_ADJUST \"1,1,1,2,1,450\\0\"");
-                Press(program, "runCalibrationCheck");
+                program.Click("runCalibrationCheck");
                 Received(program, "0x002B REQUEST_CALIBRATION_CHECK \"1,1,1,2,1,450\\0\"");
-                Press(program, "calibrationFlow");
+                program.Click("calibrationFlow");
                 Received(program, "0x0029 REQUEST_FLOW_CALIBRATION \"1\\0\"");
-                Press(program, "flowCheck");
+                program.Click("flowCheck");
                 Received(program, "0x002C REQUEST_FLOW_CHECK \"1\\0\"");
-                Press(program, "online");
+                program.Click("online");
                 Received(program, "0x003C SET_ONLINE_MODE");
-                Press(program, "MSSample");
+                program.Click("MSSample");
                 Received(program, "0x0030 MS_SAMPLE");
-                Press(program, "RCExitFunction");
+                program.Click("RCExitFunction");
                 Received(program, "0x0031 MS_EXIT_MODE");
 
                 string sent = Pane(program, "rtbIncoming");
@@ -257,18 +252,18 @@ namespace Support_900.Tests
         {
             using (ProgramUnderTest program = Start())
             {
-                Press(program, "getEngineerinInfoPage");
+                program.Click("getEngineerinInfoPage");
                 Received(program, "0x0025 GET_ENGINEERING_INFO_PAGE");
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Tests 3, since reset 3"));
                 // the last line of the page, before the pane is switched to raw text
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Counters reset"));
 
-                Press(program, "clearEngineerinInfoPage");
+                program.Click("clearEngineerinInfoPage");
                 Received(program, "0x0026 RESET_ENGINEERING_INFO_PAGE");
                 Assert.True(program.Control<CheckBox>("RawDebugCB").Checked);
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Engineering information reset"));
 
-                Press(program, "getEngineerinInfoPage");
+                program.Click("getEngineerinInfoPage");
                 Gui.WaitFor(() => Pane(program, "debugOutputRTB").Contains("Tests 3, since reset 0"));
             }
         }

@@ -42,19 +42,8 @@ namespace Support_900.Tests
         /// </summary>
         static DateTime Clock(ProgramUnderTest program)
         {
-            Press(program, "Get900Clock");
+            program.Click("Get900Clock");
             return DateTime.ParseExact(program.Control<TextBox>("clockReadTB").Text, "d/M/yyyy H:m:s", CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>
-        /// a button on a tab of the main form, which the tests never show, so PerformClick would
-        /// ignore it: its Click event is raised as a click does
-        /// </summary>
-        static void Press(ProgramUnderTest program, string button)
-        {
-            Button control = program.Control<Button>(button);
-            Assert.True(control.Enabled);
-            Gui.Call(control, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>
@@ -73,14 +62,14 @@ namespace Support_900.Tests
             using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
             {
                 Gui.WaitFor(() => program.Control<TextBox>("SystemDateTimeTB").Text.Length > 0);
-                Press(program, "SendPCTimeAndDate");
+                program.Click("SendPCTimeAndDate");
                 Assert.Contains("Time and date set - OK", Result(program));
                 Assert.InRange(Clock(program), DateTime.Now.AddSeconds(-5), DateTime.Now.AddSeconds(1));
 
                 DateTimePicker picker = program.Control<DateTimePicker>("UserSelectedTimeAndDate");
                 IntPtr shown = picker.Handle;   // the picker as its tab shows it: only then has it a text
                 picker.Value = new DateTime(2030, 1, 2, 3, 4, 5);
-                Press(program, "UpdateLocalBt");
+                program.Click("UpdateLocalBt");
                 Assert.Contains("Time and date set - OK", Result(program));
                 Assert.InRange(Clock(program), picker.Value, picker.Value.AddSeconds(5));
             }
@@ -96,7 +85,7 @@ namespace Support_900.Tests
                 int newYork = Array.FindIndex(program.Control<TimeZoneInfo[]>("zones"), z => z != null && z.Id == "America/New_York");
                 zone.SelectedIndex = newYork;
                 hasDst.Checked = true;
-                Press(program, "SetTimeZoneAndClock");
+                program.Click("SetTimeZoneAndClock");
 
                 Assert.Contains("Time and date set - OK", Result(program));
                 Assert.Single(program.Instrument.Log, line => line.StartsWith("<- 0x002D SET_DATE_TIME_DO_NOT_RELEASE_MUTEX"));
@@ -105,7 +94,7 @@ namespace Support_900.Tests
 
                 zone.SelectedIndex = 0;
                 hasDst.Checked = false;
-                Press(program, "readTimeZoneConfigurationButton");
+                program.Click("readTimeZoneConfigurationButton");
                 Assert.Equal(newYork, zone.SelectedIndex);
                 Assert.True(hasDst.Checked);
             }

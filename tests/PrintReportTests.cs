@@ -46,8 +46,7 @@ namespace Support_900.Tests
         static string[] Print(ProgramUnderTest program, bool ok)
         {
             Type dialog = typeof(CommonDialog).GetNestedType("DialogForm", System.Reflection.BindingFlags.NonPublic);
-            Gui.Get<Dictionary<Type, Action<Form>>>(program.Dialogs, "handlers")[dialog] =
-                form => ((Button)(ok ? form.AcceptButton : form.CancelButton)).PerformClick();
+            program.Dialogs.OnCommonDialog(form => ((Button)(ok ? form.AcceptButton : form.CancelButton)).PerformClick());
             string[] before = Pdfs();
             program.Click("printConfigToolStripMenuItem1");
             Assert.Contains(program.Dialogs.Opened, f => f.GetType() == dialog && f.DialogResult == (ok ? DialogResult.OK : DialogResult.Cancel));

@@ -76,13 +76,20 @@ namespace Support_900.Tests
             return info.Invoke(owner, arguments);
         }
 
+        /// <summary>
+        /// clicks a menu or tool strip item, or a button; a button on a form that is never shown
+        /// ignores PerformClick, so its Click event is raised as a click does
+        /// </summary>
         public static void Click(object owner, string item)
         {
             object control = Get<object>(owner, item);
             if (control is ToolStripItem)
                 ((ToolStripItem)control).PerformClick();
             else
-                ((Button)control).PerformClick();
+            {
+                Assert.True(((Button)control).Enabled, item + " is disabled");
+                Call(control, "OnClick", EventArgs.Empty);
+            }
         }
     }
 
@@ -113,6 +120,14 @@ namespace Support_900.Tests
         public void On<T>(Action<T> handler) where T : Form
         {
             handlers[typeof(T)] = form => handler((T)form);
+        }
+
+        /// <summary>
+        /// Mono's file and print dialogs run a private form of their own (CommonDialog+DialogForm)
+        /// </summary>
+        public void OnCommonDialog(Action<Form> handler)
+        {
+            handlers[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = handler;
         }
 
         public bool Said(string text)
