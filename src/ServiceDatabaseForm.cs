@@ -55,8 +55,9 @@ namespace Support_900
                     titles[i].Name = "HeaderCell" + i;
                     titles[i].ReadOnly = true;
                     // AllCells autosizing sets the real width once rows exist. centraliseDatabase
-                    // sums these widths afterwards.
-                    titles[i].Width = 0;
+                    // sums these widths afterwards. .NET takes a width below MinimumWidth as
+                    // MinimumWidth; Mono throws, so the minimum is given.
+                    titles[i].Width = titles[i].MinimumWidth;
                     titles[i].HeaderText = SplitString[i];
                     titles[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
@@ -71,7 +72,7 @@ namespace Support_900
                     titles[i].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                     titles[i].Name = "HeaderCell" + i;
                     titles[i].ReadOnly = true;
-                    titles[i].Width = 0;
+                    titles[i].Width = titles[i].MinimumWidth;
                     titles[i].HeaderText = getDBTitle(i);
                     titles[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
