@@ -253,10 +253,9 @@ namespace Support_900
             {
                 return false;
             }
-            else if (!set_credentials(false))
-            {
-                return false;
-            }
+            // Only the login is set here: put_file sends the request with the file's content
+            // and reads the response.
+            ftp_request.Credentials = new NetworkCredential(ftp_username, ftp_password);
             return put_file(filename);
         }
 
