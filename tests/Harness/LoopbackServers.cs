@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Support_900.Tests
+{
+    /// <summary>
+    /// A server one test runs on 127.0.0.1 and a free port, in a fresh folder of its own: Debian's
+    /// FTP server (python3-pyftpdlib) with one user, or the web database stand-in
+    /// (stubs/WebDatabase). Keeps the lines the server logs.
+    /// </summary>
+    sealed class LoopbackServer : IDisposable
+    {
+        public readonly int Port;
+        public readonly string Folder;
+        readonly Process process;
+        readonly List<string> log = new List<string>();
+        readonly ManualResetEvent ready = new ManualResetEvent(false);
+        readonly string readyLine;
+
+        public static LoopbackServer Ftp(string user, string password)
+        {
+            return new LoopbackServer("-m pyftpdlib -i 127.0.0.1 -w -u " + user + " -P " + password + " -p {0} -d \"{1}\"", "starting FTP server");
+        }
+
+        public static LoopbackServer WebDatabase()
+        {
+            string script = Path.Combine(InstrumentStandIn.RepositoryRoot(), "stubs", "WebDatabase", "web_database.py");
+            return new LoopbackServer("\"" + script + "\" {0} \"{1}\"", "ready on");
+        }
+
+        LoopbackServer(string arguments, string readyLine)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            Port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Folder = Path.Combine(Path.GetTempPath(), "support900-" + Port);
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+            Directory.CreateDirectory(Folder);
+
+            this.readyLine = readyLine;
+            process = new Process
+            {
+                StartInfo = new ProcessStartInfo("/usr/bin/python3", string.Format(arguments, Port, Folder))
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                }
+            };
+            process.OutputDataReceived += (sender, e) => Add(e.Data);
+            process.ErrorDataReceived += (sender, e) => Add(e.Data);
+            process.Start();
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
+            if (!ready.WaitOne(30000))
+                throw new TimeoutException("server did not start: " + string.Join("\n", Log));
+        }
+
+        /// <summary>
+        /// the web database's address, as the program's server settings hold it
+        /// </summary>
+        public string Url
+        {
+            get { return "http://127.0.0.1:" + Port + "/Addjson/add_json"; }
+        }
+
+        void Add(string line)
+        {
+            if (line == null)
+                return;
+            lock (log)
+                log.Add(line);
+            if (line.Contains(readyLine))
+                ready.Set();
+        }
+
+        public string[] Log
+        {
+            get { lock (log) return log.ToArray(); }
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+            {
+                process.Kill();
+                process.WaitForExit(5000);
+            }
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    static class FileDialogs
+    {
+        /// <summary>
+        /// answers every open or save file dialog as a user does: types the path given into its
+        /// file name box and clicks its Open / Save button
+        /// </summary>
+        public static void OnFileDialog(this Dialogs dialogs, Func<string> path)
+        {
+            Type form = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            Gui.Get<Dictionary<Type, Action<Form>>>(dialogs, "handlers")[form] = f =>
+            {
+                FileDialog dialog = Gui.Get<FileDialog>(f, "owner");
+                Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path();
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+            };
+        }
+    }
+}
