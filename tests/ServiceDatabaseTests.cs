@@ -108,5 +108,171 @@ namespace Support_900.Tests
                 Assert.All(tags, tag => Assert.False(File.Exists(Path.Combine(Program_Data.outboxWebDataDirectory, "123456." + tag))));
             }
         }
+
+        [Fact]
+        public void ViewerSavesAndAppendsItsRecordsAsCsvWithTheHeader()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "support900-" + Guid.NewGuid() + ".csv");
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Settings(program);
+                program.Dialogs.OnFileDialog(() => file);
+                InViewer(program, (viewer, grid) =>
+                {
+                    Gui.Click(viewer, "saveAsToolStripMenuItem");
+                    // the same dialog opens again: let the dialog answerer see it closed first
+                    Gui.Pump(200);
+                    Gui.Click(viewer, "appendToToolStripMenuItem");
+                });
+
+                program.Click("reportDownload");
+            }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            string header = string.Join(",", Constants.defaultDatabaseFieldTitles.Take(Constants.defaultDatabaseTitleCount)) + ",";
+            Assert.Equal(8, lines.Length);
+            Assert.Equal(header, lines[0]);
+            Assert.Equal(new[] { "123456,3,3,", "123456,2,2,", "123456,1,1," }, lines.Skip(1).Take(3).Select(l => l.Substring(0, 11)));
+            Assert.Equal(lines.Take(4), lines.Skip(4));
+        }
+
+        [Fact]
+        public void ExistingCsvOpensInTheViewer()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "support900-" + Guid.NewGuid() + ".csv");
+            File.WriteAllLines(file, new[] { "Serial Number,Tag Number,Result,", "123456,8,0.35,", "123456,7,0.00," });
+            using (ProgramUnderTest program = new ProgramUnderTest())
+            {
+                program.Dialogs.OnFileDialog(() => file);
+                string[] titles = null, results = null;
+                InViewer(program, (viewer, grid) =>
+                {
+                    titles = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+                    results = Column(grid, 2);
+                });
+
+                program.Click("openExistingCSVToolStripMenuItem");
+
+                Assert.Equal(new[] { "Serial Number", "Tag Number", "Result" }, titles);
+                Assert.Equal(new[] { "0.35", "0.00" }, results);
+            }
+            File.Delete(file);
+        }
+
+        static int Sent(ProgramUnderTest program, string command)
+        {
+            return Array.FindLastIndex(program.Instrument.Log, l => l.StartsWith("<- " + command));
+        }
+
+        [Fact]
+        public void DownloadThenDeleteEmptiesTheInstrumentAfterTheWarning()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Settings(program, show: false, delete: true);
+                program.Dialogs.MessageBoxAnswer = DialogResult.Yes;
+
+                program.Click("readServiceDatabaseToolStripMenuItem");
+
+                Assert.True(program.Dialogs.Said("Download Complete"));
+                Assert.True(program.Dialogs.Said("Are you sure you want to delete the service database ?"));
+                // the delete goes after the last record is read
+                int last = Sent(program, "0x0010 GET_SDB_RECORD \"1\\0\"");
+                Assert.True(last > 0);
+                Gui.WaitFor(() => Sent(program, "0x0011") > last);
+            }
+        }
+
+        [Fact]
+        public void DeleteFromTheDatabaseMenuAsksFirst()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                program.Dialogs.MessageBoxAnswer = DialogResult.No;
+                program.Click("deleteServiceDatabaseToolStripMenuItem");
+                Gui.Pump(1000);
+                Assert.True(program.Dialogs.Said("Are you sure you want to delete the service database ?"));
+                Assert.Equal(-1, Sent(program, "0x0011"));
+
+                program.Dialogs.MessageBoxAnswer = DialogResult.Yes;
+                program.Click("deleteServiceDatabaseToolStripMenuItem");
+                Gui.WaitFor(() => Sent(program, "0x0011") > 0);
+                Assert.Equal(" Service Database Deleted", program.Control<ToolStripStatusLabel>("DatabaseProgressSS").Text);
+            }
+        }
+
+        [Fact]
+        public void ReformatShowsTheCoverUntilTheInstrumentAnswers()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                program.Control<CheckBox>("DBModeCheckBox").Checked = true;
+                program.Dialogs.MessageBoxAnswer = DialogResult.Yes;
+                DeleteProgress cover = null;
+                program.Dialogs.On<DeleteProgress>(form => cover = form);
+
+                program.Click("reformatInstrumentDatabseToolStripMenuItem");
+
+                Assert.True(program.Dialogs.Said("ALL DATA WILL BE LOST"));
+                Assert.Equal(DialogResult.OK, cover.DialogResult);
+                Assert.Contains("-> 0x0011 INIT_SDB_META_DATA \"\"", program.Instrument.Log);
+                Assert.Equal(" Database re-formatted", program.Control<ToolStripStatusLabel>("DatabaseProgressSS").Text);
+            }
+        }
+
+        [Fact]
+        public void DiagnosticReadShowsTheDeletedRecordsToo()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                Settings(program);
+                program.Dialogs.MessageBoxAnswer = DialogResult.Yes;
+                program.Click("deleteServiceDatabaseToolStripMenuItem");
+                // as a user does, let the program take the instrument's answer before the next request
+                Gui.WaitFor(() => Gui.Get<DeleteProgress>(program.Form, "DeleteProgressDialog").PacketReceived);
+                program.Control<CheckBox>("DBModeCheckBox").Checked = true;
+                string[] tags = null;
+                InViewer(program, (viewer, grid) => tags = Column(grid, 1));
+
+                program.Click("requestServiceDatabaseToolStripMenuItem");
+
+                Assert.Equal(new[] { "3(D)", "2(D)", "1(D)" }, tags);
+            }
+        }
+
+        [Fact]
+        public void EmptyDatabaseSaysSo()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new[] { "--empty-db" }))
+            {
+                Settings(program);
+
+                program.Click("reportDownload");
+
+                Assert.True(program.Dialogs.Said("Customer Database is Empty"));
+                Assert.DoesNotContain(program.Dialogs.Opened, form => form is ServiceDatabaseForm);
+                Assert.Equal(-1, Sent(program, "0x0010"));
+            }
+        }
+
+        [Fact]
+        public void SettingsOkChecksTheFtpServerAndAWrongPasswordShowsItUnavailable()
+        {
+            using (LoopbackServer ftp = LoopbackServer.Ftp(User, Password))
+            using (ProgramUnderTest program = new ProgramUnderTest())
+            {
+                Settings(program, ftp: ftp);
+                program.Click("settingToolStripMenuItem");
+                Gui.WaitFor(() => !Gui.Get<bool>(program.Form, "background_ftp_running"), 30000);
+                Assert.True(Gui.Get<bool>(program.Form, "ftpWorking"));
+                Assert.True(Directory.Exists(Path.Combine(ftp.Folder, "files", "2025", "June")));
+
+                Settings(program, ftp: ftp, password: "wrong");
+                program.Click("settingToolStripMenuItem");
+                Gui.WaitFor(() => !Gui.Get<bool>(program.Form, "background_ftp_running"), 30000);
+                Assert.False(Gui.Get<bool>(program.Form, "ftpWorking"));
+                Assert.Contains(ftp.Log, l => l.Contains("USER 'support' failed login"));
+            }
+        }
     }
 }
