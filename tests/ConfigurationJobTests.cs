@@ -55,19 +55,6 @@ namespace Support_900.Tests
             setup.SendTimeDateWithConfiguration = found[2];
         }
 
-        /// <summary>
-        /// Mono's file dialogs run a form of their own: type the name into it and press its
-        /// Open/Save button, as a user does.
-        /// </summary>
-        static void AnswerFileDialog(ProgramUnderTest program, FileDialog dialog, string file)
-        {
-            program.Dialogs.OnCommonDialog(f =>
-            {
-                Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                Gui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            });
-        }
-
         [Fact]
         public void ReadShowsTheInstrumentsValuesOnEveryTab()
         {
@@ -132,13 +119,13 @@ namespace Support_900.Tests
                 program.Click("readConfiguration");
                 Edit(program, "ServicePeriodTB", "120");
                 Edit(program, "txtCupBand2Higher", "59");
-                AnswerFileDialog(program, program.Control<SaveFileDialog>("saveFileDialog1"), file);
+                program.Dialogs.OnFileDialog(() => file);
                 program.Click("saveAsToolStripMenuItem");
                 Assert.True(File.Exists(file));
 
                 program.Click("readConfiguration");
                 Assert.Equal("60", Text(program, "ServicePeriodTB"));
-                AnswerFileDialog(program, program.Control<OpenFileDialog>("openFileDialog1"), file);
+                program.Dialogs.OnFileDialog(() => file);
                 program.Click("LoadConfigurationTS");
                 Assert.Equal("120", Text(program, "ServicePeriodTB"));
                 Assert.Equal("59", Text(program, "txtCupBand2Higher"));

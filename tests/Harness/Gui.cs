@@ -72,8 +72,12 @@ namespace Support_900.Tests
 
         public static object Call(object owner, string method, params object[] arguments)
         {
-            MethodInfo info = owner.GetType().GetMethods(Members).Single(m => m.Name == method && m.GetParameters().Length == arguments.Length);
-            return info.Invoke(owner, arguments);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo info = type.GetMethods(Members).SingleOrDefault(m => m.Name == method && m.GetParameters().Length == arguments.Length);
+                if (info != null)
+                    return info.Invoke(owner, arguments);
+            }
         }
 
         /// <summary>
@@ -128,6 +132,20 @@ namespace Support_900.Tests
         public void OnCommonDialog(Action<Form> handler)
         {
             handlers[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = handler;
+        }
+
+        /// <summary>
+        /// answers every open or save file dialog as a user does: types the path given into its
+        /// file name box and clicks its Open / Save button
+        /// </summary>
+        public void OnFileDialog(Func<string> path)
+        {
+            OnCommonDialog(form =>
+            {
+                FileDialog dialog = Gui.Get<FileDialog>(form, "owner");
+                Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path();
+                Gui.Call(dialog, "OnClickOpenSaveButton", dialog, EventArgs.Empty);
+            });
         }
 
         public bool Said(string text)

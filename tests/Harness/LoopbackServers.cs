@@ -98,23 +98,4 @@ namespace Support_900.Tests
             Directory.Delete(Folder, true);
         }
     }
-
-    static class FileDialogs
-    {
-        /// <summary>
-        /// answers every open or save file dialog as a user does: types the path given into its
-        /// file name box and clicks its Open / Save button
-        /// </summary>
-        public static void OnFileDialog(this Dialogs dialogs, Func<string> path)
-        {
-            Type form = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
-            Gui.Get<Dictionary<Type, Action<Form>>>(dialogs, "handlers")[form] = f =>
-            {
-                FileDialog dialog = Gui.Get<FileDialog>(f, "owner");
-                Gui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path();
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(dialog, new object[] { dialog, EventArgs.Empty });
-            };
-        }
-    }
 }

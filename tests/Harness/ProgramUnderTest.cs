@@ -14,6 +14,13 @@ namespace Support_900.Tests
         public readonly Dialogs Dialogs;
         public readonly InstrumentStandIn Instrument;
 
+        static ProgramUnderTest()
+        {
+            // each main form keeps two background workers polling; on two cores the thread pool
+            // would start a new form's workers late
+            System.Threading.ThreadPool.SetMinThreads(16, 16);
+        }
+
         public ProgramUnderTest(int options = Constants.OPT_FUNCTIONALITY_FULL, string[] instrument = null)
         {
             Environment.SetEnvironmentVariable("I900_PORT", InstrumentStandIn.Port);
