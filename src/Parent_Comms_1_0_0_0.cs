@@ -1103,7 +1103,7 @@ namespace Support_900
 
         private void ftpBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            dprint2(Environment.NewLine + e.Result);
+            dprint2(Environment.NewLine + (e.Error == null ? e.Result : e.Error.Message));
             // Cleared however DoWork ended, including its early returns.
             background_ftp_running = false;
 

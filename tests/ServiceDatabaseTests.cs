@@ -274,5 +274,24 @@ namespace Support_900.Tests
                 Assert.Contains(ftp.Log, l => l.Contains("USER 'support' failed login"));
             }
         }
+
+        [Fact]
+        public void UnreachableWebDatabaseKeepsTheRecordAndFreesTheUpload()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest())
+            {
+                Settings(program, ftp: null);
+                Parent.applicationSetup.FtpEnableUpload = true;
+                Parent.applicationSetup.SelectedServer = 1;
+                Parent.applicationSetup.DbServer1Address = "http://127.0.0.1:1/Addjson/add_json";
+                string record = Path.Combine(Program_Data.outboxWebDataDirectory, "999999.1");
+                File.WriteAllText(record, "{}");
+
+                program.Form.start_ftp_process("WEBUPLOADDEL");
+                Gui.WaitFor(() => !Gui.Get<bool>(program.Form, "background_ftp_running"), 30000);
+                Assert.True(File.Exists(record));
+                File.Delete(record);
+            }
+        }
     }
 }
