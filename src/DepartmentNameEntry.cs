@@ -95,6 +95,7 @@ namespace Support_900
 			textBox.Text = "Line1";
 			textBox.Name = EditBoxName;
 			textBox.MaxLength = 11;
+			textBox.KeyPress += new KeyPressEventHandler(this.PurgePipe);
 
 			label.Text = labelstr;
 

@@ -82,6 +82,13 @@ namespace	   Support_900
 
 		private void IsDigit(object sender, KeyPressEventArgs e)
 		{
+			PurgePipe(sender, e);
+			if (char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar))
+			{
+				e.Handled = false;
+				return;
+			}
+			e.Handled = true;
 		}
 
 		protected override void Dispose(bool disposing)

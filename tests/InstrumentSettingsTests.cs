@@ -111,7 +111,7 @@ namespace Support_900.Tests
                     TextBox serial = Gui.Get<TextBox>(f, "SerialNumberTB");
                     offered = serial.Text;
                     serial.Text = "";
-                    Type(serial, "0000417");
+                    Type(serial, "00x0|0417");
                     Gui.Get<CheckBox>(f, "AutoIncrementSerialNumberCB").Checked = true;
                     Gui.Click(f, "Ok");
                 });
@@ -157,6 +157,7 @@ namespace Support_900.Tests
                     Gui.WaitFor(() => lines.Controls.Count == 6);
                     lines.Controls["DepartmentName_Line1TB"].Text = "Traffic, N";
                     lines.Controls["DepartmentName_Line3TB"].Text = "";
+                    Type((TextBox)lines.Controls["DepartmentName_Line2TB"], "|");
                     Gui.Click(f, "Ok");
                 });
                 program.Click("setDepartmentNameToolStripMenuItem");
