@@ -120,8 +120,6 @@ namespace Support_900.Tests
                 InViewer(program, (viewer, grid) =>
                 {
                     Gui.Click(viewer, "saveAsToolStripMenuItem");
-                    // the same dialog opens again: let the dialog answerer see it closed first
-                    Gui.Pump(200);
                     Gui.Click(viewer, "appendToToolStripMenuItem");
                 });
 

@@ -160,6 +160,7 @@ namespace Support_900.Tests
                 if (!form.Modal || !form.Visible || answered.Contains(form))
                     continue;
                 answered.Add(form);
+                form.VisibleChanged += Closed;
                 Opened.Add(form);
 
                 if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
@@ -172,7 +173,19 @@ namespace Support_900.Tests
                 else
                     form.DialogResult = DialogResult.OK;
             }
-            answered.RemoveWhere(form => !form.Visible);
+        }
+
+        /// <summary>
+        /// a dialog shown again (the program reuses some) is answered again
+        /// </summary>
+        void Closed(object sender, EventArgs e)
+        {
+            Form form = (Form)sender;
+            if (!form.Visible)
+            {
+                answered.Remove(form);
+                form.VisibleChanged -= Closed;
+            }
         }
 
         public void Dispose()
