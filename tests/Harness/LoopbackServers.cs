@@ -19,10 +19,7 @@ namespace Support_900.Tests
     {
         public readonly int Port;
         public readonly string Folder;
-        readonly Process process;
-        readonly List<string> log = new List<string>();
-        readonly ManualResetEvent ready = new ManualResetEvent(false);
-        readonly string readyLine;
+        readonly LoggedProcess process;
 
         public static LoopbackServer Ftp(string user, string password)
         {
@@ -46,23 +43,7 @@ namespace Support_900.Tests
                 Directory.Delete(Folder, true);
             Directory.CreateDirectory(Folder);
 
-            this.readyLine = readyLine;
-            process = new Process
-            {
-                StartInfo = new ProcessStartInfo("/usr/bin/python3", string.Format(arguments, Port, Folder))
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                }
-            };
-            process.OutputDataReceived += (sender, e) => Add(e.Data);
-            process.ErrorDataReceived += (sender, e) => Add(e.Data);
-            process.Start();
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            if (!ready.WaitOne(30000))
-                throw new TimeoutException("server did not start: " + string.Join("\n", Log));
+            process = new LoggedProcess("/usr/bin/python3", string.Format(arguments, Port, Folder), readyLine);
         }
 
         /// <summary>
@@ -73,28 +54,14 @@ namespace Support_900.Tests
             get { return "http://127.0.0.1:" + Port + "/Addjson/add_json"; }
         }
 
-        void Add(string line)
-        {
-            if (line == null)
-                return;
-            lock (log)
-                log.Add(line);
-            if (line.Contains(readyLine))
-                ready.Set();
-        }
-
         public string[] Log
         {
-            get { lock (log) return log.ToArray(); }
+            get { return process.Log; }
         }
 
         public void Dispose()
         {
-            if (!process.HasExited)
-            {
-                process.Kill();
-                process.WaitForExit(5000);
-            }
+            process.Dispose();
             Directory.Delete(Folder, true);
         }
     }

@@ -7,24 +7,22 @@ using System.Threading;
 namespace Support_900.Tests
 {
     /// <summary>
-    /// Runs the I-900 stand-in (stubs/I900) on a pseudo-terminal for one test, and keeps the lines it logs.
+    /// A program a test runs beside the one under test: started, waited for until it logs its
+    /// ready line, its output lines kept, and ended.
     /// </summary>
-    sealed class InstrumentStandIn : IDisposable
+    sealed class LoggedProcess : IDisposable
     {
-        /// <summary>
-        /// one port per checkout, so test runs of two checkouts do not meet
-        /// </summary>
-        public static readonly string Port = "/tmp/i900-test-" + (RepositoryRoot().GetHashCode() & 0xFFFF);
         readonly Process process;
         readonly List<string> log = new List<string>();
         readonly ManualResetEvent ready = new ManualResetEvent(false);
+        readonly string readyLine;
 
-        public InstrumentStandIn(params string[] options)
+        public LoggedProcess(string file, string arguments, string readyLine)
         {
-            string exe = Path.Combine(RepositoryRoot(), "stubs", "I900", "bin", "Debug", "net48", "I900.exe");
+            this.readyLine = readyLine;
             process = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " " + string.Join(" ", options))
+                StartInfo = new ProcessStartInfo(file, arguments)
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
@@ -37,7 +35,7 @@ namespace Support_900.Tests
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
             if (!ready.WaitOne(30000))
-                throw new TimeoutException("I-900 stand-in did not start: " + string.Join("\n", Log));
+                throw new TimeoutException(file + " " + arguments + " did not start: " + string.Join("\n", Log));
         }
 
         void Add(string line)
@@ -46,13 +44,50 @@ namespace Support_900.Tests
                 return;
             lock (log)
                 log.Add(line);
-            if (line.Contains("ready on"))
+            if (line.Contains(readyLine))
                 ready.Set();
         }
 
         public string[] Log
         {
             get { lock (log) return log.ToArray(); }
+        }
+
+        public bool HasExited
+        {
+            get { return process.HasExited; }
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+            {
+                process.Kill();
+                process.WaitForExit(5000);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs the I-900 stand-in (stubs/I900) on a pseudo-terminal for one test, and keeps the lines it logs.
+    /// </summary>
+    sealed class InstrumentStandIn : IDisposable
+    {
+        /// <summary>
+        /// one port per checkout, so test runs of two checkouts do not meet
+        /// </summary>
+        public static readonly string Port = "/tmp/i900-test-" + (RepositoryRoot().GetHashCode() & 0xFFFF);
+        readonly LoggedProcess process;
+
+        public InstrumentStandIn(params string[] options)
+        {
+            string exe = Path.Combine(RepositoryRoot(), "stubs", "I900", "bin", "Debug", "net48", "I900.exe");
+            process = new LoggedProcess("mono", "\"" + exe + "\" " + Port + " " + string.Join(" ", options), "ready on");
+        }
+
+        public string[] Log
+        {
+            get { return process.Log; }
         }
 
         public bool HasExited
@@ -70,11 +105,7 @@ namespace Support_900.Tests
 
         public void Dispose()
         {
-            if (!process.HasExited)
-            {
-                process.Kill();
-                process.WaitForExit(5000);
-            }
+            process.Dispose();
             for (int i = 0; i < 50 && File.Exists(Port); i++)
                 Thread.Sleep(100);
         }
