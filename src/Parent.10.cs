@@ -113,7 +113,10 @@ namespace Support_900
             {
                 ConfigurationTabControl.SuspendLayout();
                 // The pages are cleared first so a rebuild never leaves pages from an earlier mask
-                // behind.
+                // behind. A focused field on a page gives its focus to the tab control first, as
+                // Mono cannot move the focus off a page while the pages are being removed.
+                if (ConfigurationTabControl.ContainsFocus)
+                    ConfigurationTabControl.Focus();
                 ConfigurationTabControl.TabPages.Clear();
 
                 if (enable == 0)

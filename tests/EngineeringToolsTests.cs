@@ -65,11 +65,29 @@ namespace Support_900.Tests
                 TabPage page = program.Control<TabPage>("EngineeringTools");
                 Parent.applicationSetup.Options = Constants.OPT_FUNCTIONALITY_FULL;
 
+                // shown, with the caret in a field of a tab page (Simple Configuration's Mask, then
+                // one on the Engineering Tools page itself); Parent_Load's licence check is taken off
+                program.Form.Load -= (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), program.Form, "Parent_Load");
+                program.Form.Show();
+                System.Action<string> caretIn = name =>
+                {
+                    TextBox field = program.Control<TextBox>(name);
+                    tabs.SelectedTab = (TabPage)tabs.TabPages.Cast<TabPage>().Single(p => p.Contains(field));
+                    field.Focus();
+                    Gui.WaitFor(() => field.Focused);
+                };
+
+                caretIn("MaskTB");
                 CtrlShiftE(program);
+                Gui.Pump(200);
+                Assert.True(program.Form.Visible);
                 Assert.Contains(page, tabs.TabPages.Cast<TabPage>());
                 Assert.Equal(Constants.OPT_FUNCTIONALITY_FULL | 8, Parent.applicationSetup.Options);
 
+                caretIn("sectorNumTextBox");
                 CtrlShiftE(program);
+                Gui.Pump(200);
+                Assert.True(program.Form.Visible);
                 Assert.DoesNotContain(page, tabs.TabPages.Cast<TabPage>());
 
                 // held keys repeat KeyDown without KeyUp: one toggle only
