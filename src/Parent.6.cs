@@ -365,6 +365,8 @@ namespace Support_900
             }
             if (CommsTimeOutFlag == false)
             {
+                // a reply already in before the wait began has not stopped the time-out just armed
+                commsTimeOut.Enabled = false;
                 return true;
             }
             return false;

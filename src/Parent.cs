@@ -822,6 +822,7 @@ namespace Support_900
             {
                 // ShowDialog blocks until the progress dialog closes, and waitForLongResponse runs
                 // only after that. The status line therefore changes only once both have returned.
+                this.PacketReceived = false;
                 this.VCP.sendCommand(this.VCP.COMMAND_REFORMAT_FLASH, null, 0);
                 this.DeleteProgressDialog.ShowDialog();
                 this.waitForLongResponse();

@@ -215,6 +215,31 @@ namespace Support_900.Tests
                 Assert.Equal(DialogResult.OK, cover.DialogResult);
                 Assert.Contains("-> 0x0011 INIT_SDB_META_DATA \"\"", program.Instrument.Log);
                 Assert.Equal(" Database re-formatted", program.Control<ToolStripStatusLabel>("DatabaseProgressSS").Text);
+                // the reply came while the cover was open: no time-out is left running
+                Assert.False(program.Control<Timer>("commsTimeOut").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ReformatThatIsNeverAnsweredTimesOut()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new[] { "--silent" }))
+            {
+                Gui.Set(program.Form, "PacketReceived", true);   // left from an earlier reply
+                program.Control<CheckBox>("DBModeCheckBox").Checked = true;
+                program.Dialogs.MessageBoxAnswer = DialogResult.Yes;
+                program.Dialogs.On<DeleteProgress>(cover => cover.DialogResult = DialogResult.Cancel);
+                // the 200 s wait, once armed, is cut short
+                Timer commsTimeOut = program.Control<Timer>("commsTimeOut");
+                using (Timer hurry = new Timer { Interval = 50 })
+                {
+                    hurry.Tick += (sender, e) => { if (commsTimeOut.Interval == 200000) commsTimeOut.Interval = 100; };
+                    hurry.Start();
+
+                    program.Click("reformatInstrumentDatabseToolStripMenuItem");
+                }
+
+                Assert.True(program.Dialogs.Said("communications time-out"));
             }
         }
 
