@@ -14,10 +14,11 @@ namespace Support_900
         {
             try
             {
-                StreamWriter w = File.AppendText(Program_Data.logDataFile);
-                w.Write(String.Format("{0} {1} --- ", DateTime.Now.ToLongTimeString(), DateTime.Now.ToLongDateString()));
-                w.WriteLine(logMessage);
-                w.Close();
+                using (StreamWriter w = File.AppendText(Program_Data.logDataFile))
+                {
+                    w.Write(String.Format("{0} {1} --- ", DateTime.Now.ToLongTimeString(), DateTime.Now.ToLongDateString()));
+                    w.WriteLine(logMessage);
+                }
             }
             catch (Exception)
             {

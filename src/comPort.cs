@@ -233,10 +233,9 @@ namespace Support_900
         // Buffer is the index for the src buffer
         // len is number of src buffer bytes to send
         {
-            // Sized for the 262 byte packet length; the start character, five checksum digits and
-            // end character are extra, so a payload near 255 bytes can run past the end of this
-            // array.
-            byte[] outBuffer = new byte[PACKET_LEN];
+            // Sized for the payload plus the 14 framing bytes: start, command, length delimiter,
+            // length, two data delimiters, five checksum digits and end.
+            byte[] outBuffer = new byte[len + 14];
             byte[] crcString = new byte[7];
 
             if (buffer == null)
@@ -293,15 +292,14 @@ namespace Support_900
                 {
                     ComPort.Write(outBuffer, 0, (int)index);
                     Logger.Log("--> " + Logger.bArrayToHexString(outBuffer, (uint)index, '-'));
-
+                    return true;
                 }
             }
             catch
             { }
 
-            // Returns true whether or not the port was open or the write succeeded; write errors
-            // are swallowed above.
-            return true;
+            // The port was closed or the write failed.
+            return false;
         }
 
         SerialPort ComPort = new SerialPort();
@@ -339,8 +337,8 @@ namespace Support_900
                     debugTextToParent("PID:" + PID);
                     debugTextToParent("VID:" + VID);
                 }
-                // Only an exact VID 0483 and PID 5740 match counts; because id is reset for every
-                // non-matching port, only the last enumerated port can be selected.
+                // Only an exact VID 0483 and PID 5740 match counts; ports listed after it leave the
+                // found id as it is.
                 if (PID == "5740" && VID == "0483")
                 {
                     id = wmi_HD["DeviceID"].ToString();
@@ -350,10 +348,6 @@ namespace Support_900
 
                     }
                 }
-                else
-                {
-                    id = null;
-                }
                 if (_showInstalledDrivers)
                 {
                     debugTextToParent(wmi_HD["DeviceID"].ToString());
@@ -361,11 +355,13 @@ namespace Support_900
                     debugTextToParent(wmi_HD["Description"].ToString());
                 }
             }
+            searcher2.Dispose();
+            searcher1.Dispose();
             try
             {
                 // Touching RtsEnable on the shared port object is used as a probe; if it throws,
-                // the found id is returned unchanged.
-                ComPort.RtsEnable = false;
+                // the found id is returned unchanged. An open port keeps the RTS that Connect set.
+                ComPort.RtsEnable = ComPort.IsOpen;
             }
             catch (System.UnauthorizedAccessException) // some drivers do not support setting of the RTS, then we assume 900 is not connected
             {
@@ -398,8 +394,7 @@ namespace Support_900
             // row.
             if (!connectedFlag && port() != null)
             {
-                // Set before Open, so a failure to open with the port still closed leaves the flag
-                // true and Connect still returns true.
+                // Set before Open; a failure to open clears it again and Connect returns false.
                 connectedFlag = true;
 
                 try
@@ -415,8 +410,8 @@ namespace Support_900
                     ComPort.ReceivedBytesThreshold = 1;
                     ComPort.RtsEnable = true;
 
-                    // Subscribed on every successful connect attempt; reconnecting after a close
-                    // adds another handler to the same port.
+                    // Removed first, so reconnecting after a close keeps one handler on the port.
+                    ComPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort1_DataReceived);
                     ComPort.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
 
                     ComPort.Open();
@@ -426,22 +421,23 @@ namespace Support_900
                     if (ComPort.IsOpen)
                     {
                         ComPort.Close();
-                        connectedFlag = false;
-                        return false;
                     }
+                    connectedFlag = false;
+                    return false;
                 }
                 return true;
             }
             return false;
         }
 
+        // Checksum digits kept across DataReceived events, so a packet split between two events
+        // still parses; the index restarts when the checksum field opens.
+        static byte[] crcString = new byte[6];
+        static int idx2 = 0;
+
         void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             byte ch;
-            byte[] crcString = new byte[6];
-            // Created per event call, so checksum digits split across two DataReceived events
-            // restart at index 0.
-            int idx2 = 0;
 
             if (_rawdebug)
             {
@@ -454,12 +450,11 @@ namespace Support_900
                     {
                         incomming_raw_debug_buffer[index_into_string_debug_buffer++] = ch;
                     }
-                    // A newline ends a raw debug line; the whole 255 byte buffer is decoded,
-                    // including stale bytes after the terminator.
+                    // A newline ends a raw debug line; only the bytes of this line are decoded.
                     if (ch == 10)
                     {
                         incomming_raw_debug_buffer[index_into_string_debug_buffer] = 0;
-                        element = Encoding.ASCII.GetString(incomming_raw_debug_buffer);
+                        element = Encoding.ASCII.GetString(incomming_raw_debug_buffer, 0, index_into_string_debug_buffer);
                         index_into_string_debug_buffer = 0;
                     }
                 }
@@ -493,10 +488,10 @@ namespace Support_900
                         }
                     }
 
-                    // Delimiter bytes switch state before the switch below runs, so the byte
-                    // values 0xFC, 0xFD, 0xFE and 0xFF can never appear as command, length, data
-                    // or checksum content.
-                    if (ch == 252)  // start of packet
+                    // Delimiter bytes switch state before the switch below runs, except inside the
+                    // length and within the payload length it gives, where 0xFC to 0xFF are content.
+                    bool content = state == 6 || state == 7 || (state == 10 && dataCount < commandBuffer.length);
+                    if (ch == 252 && !content)  // start of packet
                     {
                         if (_vcpDebug)
                         {
@@ -505,7 +500,7 @@ namespace Support_900
 
                         state = 2;
                     }
-                    else if (ch == 255)
+                    else if (ch == 255 && !content)
                     {
                         storePacketByte(ch);
 
@@ -516,7 +511,7 @@ namespace Support_900
 
                         state = 6;
                     }
-                    else if (ch == 253)
+                    else if (ch == 253 && !content)
                     {
                         if (_vcpDebug)
                         {
@@ -535,11 +530,12 @@ namespace Support_900
                         else
                         {
                             state = 14;
+                            idx2 = 0;
                         }
                     }
                     else
                     {
-                        if (ch == 254)
+                        if (ch == 254 && !content)
                         {
                             // The receive side checksums from buffer index 0 because the start
                             // character is never stored, matching the sender's range that starts
@@ -571,7 +567,7 @@ namespace Support_900
                                 }
                                 if (commandBuffer.command == COMMAND_CELL_DEBUG)
                                 {
-                                    element = Encoding.ASCII.GetString(commandBuffer.data);
+                                    element = Encoding.ASCII.GetString(commandBuffer.data, 0, dataCount);
                                 }
                                 if (dataCount < commandBuffer.data.Length)
                                 {

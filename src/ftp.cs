@@ -147,6 +147,8 @@ namespace Support_900
                 {
                     error_message = exc.Message;
                     extract_error_code();
+                    reader.Close();
+                    ftp_response.Close();
                     return false;
                 }
                 reader.Close();

@@ -5,9 +5,10 @@
 // comPort.port() asks "SELECT * FROM Win32_SerialPort" and looks for the entry whose PNPDeviceID
 // carries VID 0483 / PID 5740. Here that query answers with one such entry, DeviceID = the port
 // path, while the port named by the environment variable I900_PORT (default /tmp/i900) exists,
-// and with nothing while it doesn't, so plugging and unplugging the I-900 stand-in show in the
-// status bar. These types sit in namespace Support_900, so the unchanged files that say
-// "using System.Management;" bind to them. Only the members the program uses are here.
+// and without it while it doesn't, so plugging and unplugging the I-900 stand-in show in the
+// status bar. The host's own serial ports are listed after it. These types sit in namespace
+// Support_900, so the unchanged files that say "using System.Management;" bind to them. Only the
+// members the program uses are here.
 
 using System;
 using System.Collections;
@@ -136,6 +137,19 @@ namespace Support_900
                 entry["Caption"] = "STMicroelectronics Virtual COM Port (" + port + ")";
                 entry["Name"] = "STMicroelectronics Virtual COM Port (" + port + ")";
                 found.Add(entry);
+            }
+            // The host's own serial ports follow the I-900, as WMI lists every serial port.
+            if (query != null && query.IndexOf("Win32_SerialPort", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                foreach (string other in System.IO.Ports.SerialPort.GetPortNames())
+                {
+                    ManagementObject entry = new ManagementObject(
+                        @"\\" + Environment.MachineName + @"\root\cimv2:Win32_SerialPort.DeviceID=""" + other + @"""");
+                    entry["DeviceID"] = other;
+                    entry["PNPDeviceID"] = @"ACPI\PNP0501\" + found.Count;
+                    entry["Description"] = "Communications Port";
+                    found.Add(entry);
+                }
             }
             return new ManagementObjectCollection(found);
         }

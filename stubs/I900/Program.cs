@@ -6,12 +6,13 @@
 // plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
 // stand-in exits.
 //
-//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]
+//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--split] [--flags=TEXT]
 //
 //   port        the program's end of the link; default $I900_PORT, else /tmp/i900
 //   --taiwan    a custom (Taiwan) instrument: version 1.0.4120, customer TW, language ZH
 //   --empty-db  start with an empty service database
 //   --silent    read and log every request but answer nothing (time-out tests)
+//   --split     send the end of each frame's checksum a moment after the rest
 //   --flags=TEXT  start with TEXT as the information page's flags (a number, or text the
 //               program must refuse)
 
@@ -27,6 +28,7 @@ namespace I900_StandIn
             bool taiwan = false;
             bool emptyDatabase = false;
             bool silent = false;
+            bool split = false;
             string flags = null;
 
             foreach (string arg in args)
@@ -37,11 +39,13 @@ namespace I900_StandIn
                     emptyDatabase = true;
                 else if (arg == "--silent")
                     silent = true;
+                else if (arg == "--split")
+                    split = true;
                 else if (arg.StartsWith("--flags="))
                     flags = arg.Substring("--flags=".Length);
                 else if (arg.StartsWith("-") || port != null)
                 {
-                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]");
+                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--split] [--flags=TEXT]");
                     return 2;
                 }
                 else
@@ -53,6 +57,7 @@ namespace I900_StandIn
                 port = "/tmp/i900";
 
             PtyLink link = new PtyLink(port);
+            link.Split = split;
             try
             {
                 link.Start();

@@ -31,7 +31,7 @@ namespace I900_StandIn
         const byte END_CHAR = 0xFE;
 
         /// <summary>
-        /// the program loses frames with 252 payload bytes or more; keep well below
+        /// the program stores at most 255 payload bytes; keep well below
         /// </summary>
         public const int MAX_PAYLOAD = 250;
 
@@ -53,6 +53,12 @@ namespace I900_StandIn
         byte[] chunk = new byte[4096];
         int chunkCount;
         int chunkIndex;
+
+        /// <summary>
+        /// when set, the last three checksum digits and the end of each frame follow the rest
+        /// after a pause
+        /// </summary>
+        public bool Split;
 
         public PtyLink(string port)
         {
@@ -243,8 +249,15 @@ namespace I900_StandIn
                 int wait = FRAME_GAP_MS - (Environment.TickCount - lastFrameTick);
                 if (wait > 0)
                     Thread.Sleep(wait);
-                output.Write(frame, 0, frame.Length);
+                int first = Split ? frame.Length - 4 : frame.Length;
+                output.Write(frame, 0, first);
                 output.Flush();
+                if (Split)
+                {
+                    Thread.Sleep(500);
+                    output.Write(frame, first, 4);
+                    output.Flush();
+                }
                 lastFrameTick = Environment.TickCount;
             }
         }
