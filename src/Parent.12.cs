@@ -162,8 +162,8 @@ namespace Support_900
                                 }
                                 rtbIncoming.AppendText("\n");
                             }
-                            waitForResponse();
-                            progress.DownloadingConfig = true;
+                            if (waitForResponse())
+                                progress.DownloadingConfig = true;
 
                             if (progress.DownloadingConfig)
                             {
@@ -192,8 +192,8 @@ namespace Support_900
                 MessageBox.Show("The requested action has not been completed\nThis is probably caused by a validation error related to one or more of the configuration fields.\n",
                     "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            // Stays false when rip or PrepareStreamOut fails, or when the port is not connected,
-            // because DownloadingConfig is then never set.
+            // Stays false when rip or PrepareStreamOut fails, when the port is not connected or
+            // when the write is not answered, because DownloadingConfig is then never set.
             if (progress.DownloadingConfig) progress.DownloadingConfigOK = true;
         }
         #endregion
@@ -265,10 +265,10 @@ namespace Support_900
                 System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(obj.GetType());
 
                 // append is false, so an existing file is overwritten, not extended.
-                System.IO.TextWriter file = new System.IO.StreamWriter(filename, false);
-
-                writer.Serialize(file, obj);
-                file.Close();
+                using (System.IO.TextWriter file = new System.IO.StreamWriter(filename, false))
+                {
+                    writer.Serialize(file, obj);
+                }
             }
         }
         #endregion

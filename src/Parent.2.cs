@@ -196,6 +196,7 @@ namespace Support_900
         /// </summary>
         private bool ReadCommonData()
         {
+            receivedCommonData = false;
             if (getDeviceID())
             {
                 List<int> info = Misc.extractIntsFromString(connectedDevice.SubVersion);
@@ -267,8 +268,9 @@ namespace Support_900
         }
         /// <summary>
         /// Reads the meta data, then the common data, then every record from NewestTag down to the
-        /// end tag, one request per tag. Returns false when the legacy database is empty or the
-        /// user cancels. Otherwise it returns true.
+        /// end tag, one request per tag. Returns false when the meta data or common data is not
+        /// read, when the legacy database is empty or when the user cancels. Otherwise it returns
+        /// true.
         /// </summary>
         private bool ReadServiceDatabase()
         {
@@ -321,8 +323,8 @@ namespace Support_900
                         while (!done)
                         {
                             // A failed fetch leaves nxt unchanged, so the same tag is asked for
-                            // again. The loop only moves on when the fetch succeeds or a cancel or
-                            // interrupt flag is set.
+                            // again. The loop only moves on when the fetch succeeds; a cancel flag
+                            // ends the download and an interrupt flag starts it again.
                             if (retrieveDBR((uint)nxt))
                             {
                                 // In legacy mode the loop breaks at the last tag before the
@@ -364,11 +366,16 @@ namespace Support_900
                                     DBProgress.Visible = false;
                                     communicationStatusTS.Text = "";
                                     retry = true;
+                                    break;
                                 }
                             }
                         }
                     }
+                    else
+                        return false;
                 }
+                else
+                    return false;
             }
             DBProgress.Visible = false;
             return true;
@@ -666,7 +673,7 @@ namespace Support_900
             // If no date radio button is checked, bdf stays "null" and that text is printed.
             if (ddmmyy_rb.Checked) bdf = "DDMMYY";
             if (mmddyy_rb.Checked) bdf = "MMDDYY";
-            if (yymmdd_rb.Checked) bdf = "YYDDMM";
+            if (yymmdd_rb.Checked) bdf = "YYMMDD";
 
             if (displayCentigradeRB.Checked) temperatureUnits = "°C";
             else temperatureUnits = "°F";
@@ -713,6 +720,8 @@ namespace Support_900
                     YMargin += 10;
                 }
             }
+            printFont_User.Dispose();
+            printFont_header.Dispose();
 
 
             // Specify that this is the last page to print.

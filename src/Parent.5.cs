@@ -39,8 +39,7 @@ namespace Support_900
                                     rtbIncoming.AppendText(Convert.ToString(Convert.ToChar(CFGParserA.BufferOut[rdx])));
                                 rtbIncoming.AppendText("\n");
                             }
-                            waitForResponse();
-                            if (instrumentReportsConfigurationError == false)
+                            if (waitForResponse() && instrumentReportsConfigurationError == false)
                                 progress.Config_Block_A_Set = true;
 
                             CFGBandFormatter.Units = CFGParserA.Units;
@@ -61,8 +60,8 @@ namespace Support_900
                                         rtbIncoming.AppendText(Convert.ToString(Convert.ToChar(CFGBandFormatter.BufferOut[rdx])));
                                     rtbIncoming.AppendText("\n");
                                 }
-                                waitForResponse();
-                                progress.BandsSet = true;
+                                if (waitForResponse() && instrumentReportsConfigurationError == false)
+                                    progress.BandsSet = true;
                             }
                             else
                                 rtbIncoming.AppendText("\nNot Sending Bands");
@@ -80,8 +79,8 @@ namespace Support_900
                                         rtbIncoming.AppendText(Convert.ToString(Convert.ToChar(CFGParserB.BufferOut[rdx])));
                                     rtbIncoming.AppendText("\n");
                                 }
-                                waitForResponse();
-                                progress.Config_Block_B_Set = true;
+                                if (waitForResponse() && instrumentReportsConfigurationError == false)
+                                    progress.Config_Block_B_Set = true;
                             }
                             else
                                 rtbIncoming.AppendText("\nNot sending config block B");
@@ -103,8 +102,8 @@ namespace Support_900
                                             rtbIncoming.AppendText(Convert.ToString(Convert.ToChar(timeZoneConfig.BufferOut[rdx])));
                                         rtbIncoming.AppendText("\n");
                                     }
-                                    waitForResponse();
-                                    progress.TimeZoneDataSet = true;
+                                    if (waitForResponse() && instrumentReportsConfigurationError == false)
+                                        progress.TimeZoneDataSet = true;
                                 }
                                 else
                                 {
@@ -123,8 +122,11 @@ namespace Support_900
                                 }
                             }
                         }
-                        catch
+                        catch (System.Exception excep)
                         {
+                            MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
+                            MessageBox.Show(excep.Message.ToString());
+                            return false;
                         }
                     }
                 }
@@ -210,8 +212,8 @@ namespace Support_900
             else
                 VCP.sendCommand(VCP.COMMAND_SET_DATE_TIME, lTimeDateObject, (UInt16)lObjectLength);
 
-            waitForResponse();
-            progress.TimeDateSet = true;
+            if (waitForResponse())
+                progress.TimeDateSet = true;
         }
         private void requestConfigurationFromDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -316,8 +318,10 @@ namespace Support_900
                         progress.ShowDialog();
                     }
                 }
-                catch
+                catch (System.Exception excep)
                 {
+                    MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
+                    MessageBox.Show(excep.Message.ToString());
                 }
             }
         }
@@ -467,10 +471,11 @@ namespace Support_900
         {
             if (File.Exists(Program_Data.appDataFile))
             {
+                FileStream file = null;
                 try
                 {
                     XmlSerializer reader = new XmlSerializer(typeof(ApplicationSetup));
-                    FileStream file = new FileStream(Program_Data.appDataFile, FileMode.Open, FileAccess.Read, FileShare.Read);
+                    file = new FileStream(Program_Data.appDataFile, FileMode.Open, FileAccess.Read, FileShare.Read);
                     ApplicationSetup tmpAppSetup = (ApplicationSetup)reader.Deserialize(file);
                     applicationSetup.ColumnWidthSimpleConfiguration = tmpAppSetup.ColumnWidthSimpleConfiguration;
                     applicationSetup.ColumnWidthfactoryConfiguration = tmpAppSetup.ColumnWidthfactoryConfiguration;
@@ -539,11 +544,14 @@ namespace Support_900
                     }
 
                     applicationSetup.CustomOptions = tmpAppSetup.CustomOptions;
-
-                    file.Close();
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    if (file != null)
+                        file.Close();
                 }
             }
             else
@@ -632,12 +640,13 @@ namespace Support_900
             }
             else
             {
-                FileStream docPath = new FileStream(path, FileMode.Open);
-                int fileLength = (int)docPath.Length;
-                byte[] lBuffer = new byte[fileLength];
-                docPath.Read(lBuffer, 0, fileLength);
-                CFGParserA.parseStreamIn(lBuffer);
-                docPath.Close();
+                using (FileStream docPath = new FileStream(path, FileMode.Open))
+                {
+                    int fileLength = (int)docPath.Length;
+                    byte[] lBuffer = new byte[fileLength];
+                    docPath.Read(lBuffer, 0, fileLength);
+                    CFGParserA.parseStreamIn(lBuffer);
+                }
             }
 
             shareCFGParserPropertiesWithChildParserClasses();

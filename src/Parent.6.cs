@@ -215,9 +215,10 @@ namespace Support_900
 
                 // FileShare.Read lets other readers open the file while it is being deserialized.
                 // The result replaces CFGParserA as a whole.
-                System.IO.FileStream file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-                CFGParserA = (Config_Block_A)reader.Deserialize(file);
-                file.Close();
+                using (System.IO.FileStream file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
+                {
+                    CFGParserA = (Config_Block_A)reader.Deserialize(file);
+                }
 
                
 
@@ -1090,6 +1091,8 @@ namespace Support_900
             else if (command == VCP.COMMAND_CONFIG_ERROR)
             {
                 instrumentReportsConfigurationError = true;
+                // the refusal is the reply: it ends the wait, and the caller reads the error flag
+                PacketReceived = true;
                 VCP.clearReceiveFlag();
                 responseRecieved();
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);

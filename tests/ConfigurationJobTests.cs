@@ -98,11 +98,22 @@ namespace Support_900.Tests
                 Assert.Equal("Europe/Paris", Zone(program));
                 Assert.Equal("30", Text(program, "RtcMaxDriftFromGps"));
 
-                // a comma in a band's text makes a block the instrument refuses
+                // a comma in a band's text makes a block the instrument refuses; the refusal ends
+                // the wait for the answer (a wait left running is cut short here, and counted)
                 Edit(program, "txtMouthpieceBand2Line1", "Warn, high");
-                program.Click("sendConfigurationToDeviceToolStripMenuItem");
+                int shown = program.Dialogs.Opened.OfType<Feedback>().Count();
+                bool cut = false;
+                using (Timer guard = new Timer { Interval = 10000 })
+                {
+                    guard.Tick += (sender, e) => { cut = true; Gui.Set(program.Form, "CommsTimeOutFlag", true); };
+                    guard.Start();
+                    program.Click("sendConfigurationToDeviceToolStripMenuItem");
+                }
+                Assert.False(cut);
                 Assert.True(program.Dialogs.Said("There is a data fault"));
                 Assert.True(program.Dialogs.Said("53 fields received, 52 expected"));
+                Assert.False(program.Control<Feedback>("progress").BandsSet);
+                Assert.Equal(shown, program.Dialogs.Opened.OfType<Feedback>().Count());
                 program.Click("readConfiguration");
                 Assert.Equal("Warn", Text(program, "txtMouthpieceBand2Line1"));
             }
@@ -181,6 +192,13 @@ namespace Support_900.Tests
                 program.Click("readConfiguration");
                 Assert.True(program.Dialogs.Said("There is a communications time-out fault"));
                 Assert.Empty(program.Dialogs.Opened.OfType<Feedback>());
+
+                // nor is a configuration write that is never answered reported as written
+                Feedback progress = program.Control<Feedback>("progress");
+                progress.clearFeedBack();
+                Gui.Call(program.Form, "CFwriteConfigurationToInstrument", progress);
+                Assert.Equal(2, program.Dialogs.Messages.Count(m => m.Contains("communications time-out")));
+                Assert.False(progress.DownloadingConfigOK);
             }
         }
     }

@@ -182,6 +182,31 @@ namespace Support_900.Tests
         }
 
         [Fact]
+        public void DownloadFromAnInstrumentLostOnTheWayStartsOverThenEndsWithoutDeleting()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new[] { "--silent-from=GET_SDB_RECORD" }))
+            {
+                Settings(program, show: false, delete: true);
+                // OK to a time-out starts the download again; were the same record asked for over
+                // and over, Cancel to the third time-out ends it
+                Func<int> timeOuts = () => program.Dialogs.Messages.Count(m => m.Contains("communications time-out"));
+                using (Timer guard = new Timer { Interval = 50 })
+                {
+                    guard.Tick += (sender, e) => { if (timeOuts() >= 2) program.Dialogs.MessageBoxAnswer = DialogResult.Cancel; };
+                    guard.Start();
+
+                    program.Click("reportDownload");
+                }
+
+                // the record, then the meta data of the new start, were not answered
+                Assert.Equal(2, timeOuts());
+                Assert.True(Sent(program, "0x0012 GET_SDB_META_DATA") > Sent(program, "0x0010 GET_SDB_RECORD"));
+                Assert.False(program.Dialogs.Said("Download Complete"));
+                Assert.False(program.Dialogs.Said("Are you sure you want to delete the service database ?"));
+            }
+        }
+
+        [Fact]
         public void DeleteFromTheDatabaseMenuAsksFirst()
         {
             using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))

@@ -109,7 +109,8 @@ namespace I900_StandIn
         static readonly CultureInfo inv = CultureInfo.InvariantCulture;
 
         readonly PtyLink link;
-        readonly bool silent;
+        bool silent;
+        string silentFrom;      // the request from which on nothing is answered (--silent-from)
 
         // identity (GET_VERSIONS)
         readonly string version;
@@ -192,6 +193,15 @@ namespace I900_StandIn
         }
 
         /// <summary>
+        /// an instrument lost in the middle of a job: silent from the first request of this name
+        /// on (--silent-from)
+        /// </summary>
+        public void SetSilentFrom(string name)
+        {
+            silentFrom = name;
+        }
+
+        /// <summary>
         /// configuration blocks back to the section 4 samples (start and RESET_DEFAULTS); the
         /// information page, clock and service database are kept
         /// </summary>
@@ -241,6 +251,8 @@ namespace I900_StandIn
         public void Handle(Frame frame)
         {
             byte[] p = frame.Payload;
+            if (Name(frame.Command) == silentFrom)
+                silent = true;
             switch (frame.Command)
             {
                 // identity and information page
@@ -486,15 +498,12 @@ namespace I900_StandIn
         }
 
         /// <summary>
-        /// a refused write: CONFIG_ERROR with the reason, then CONFIG_OK so the program's wait ends
-        /// (instrument-protocol.md 2.8)
+        /// a refused write: CONFIG_ERROR with the reason, the only answer to that write
         /// </summary>
         void Reject(string reason)
         {
             Console.WriteLine("   refused: " + reason);
             Reply(CONFIG_ERROR, reason);
-            Thread.Sleep(500);
-            Reply(CONFIG_OK, "");
         }
 
         static string Join(char separator, params string[] fields)

@@ -6,12 +6,13 @@
 // plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
 // stand-in exits.
 //
-//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]
+//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--silent-from=NAME] [--flags=TEXT]
 //
 //   port        the program's end of the link; default $I900_PORT, else /tmp/i900
 //   --taiwan    a custom (Taiwan) instrument: version 1.0.4120, customer TW, language ZH
 //   --empty-db  start with an empty service database
 //   --silent    read and log every request but answer nothing (time-out tests)
+//   --silent-from=NAME  answer until the first request NAME (e.g. GET_SDB_RECORD), then nothing
 //   --flags=TEXT  start with TEXT as the information page's flags (a number, or text the
 //               program must refuse)
 
@@ -28,6 +29,7 @@ namespace I900_StandIn
             bool emptyDatabase = false;
             bool silent = false;
             string flags = null;
+            string silentFrom = null;
 
             foreach (string arg in args)
             {
@@ -39,9 +41,11 @@ namespace I900_StandIn
                     silent = true;
                 else if (arg.StartsWith("--flags="))
                     flags = arg.Substring("--flags=".Length);
+                else if (arg.StartsWith("--silent-from="))
+                    silentFrom = arg.Substring("--silent-from=".Length);
                 else if (arg.StartsWith("-") || port != null)
                 {
-                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--flags=TEXT]");
+                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--silent-from=NAME] [--flags=TEXT]");
                     return 2;
                 }
                 else
@@ -68,6 +72,7 @@ namespace I900_StandIn
             Instrument instrument = new Instrument(link, taiwan, emptyDatabase, silent);
             if (flags != null)
                 instrument.SetFlags(flags);
+            instrument.SetSilentFrom(silentFrom);
             Console.WriteLine("I-900 stand-in ready on " + port
                 + (taiwan ? " (Taiwan)" : "") + (emptyDatabase ? " (empty database)" : "") + (silent ? " (silent)" : ""));
 
