@@ -6,12 +6,13 @@
 // plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
 // stand-in exits.
 //
-//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--split] [--flags=TEXT]
+//   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--silent-from=NAME] [--split] [--flags=TEXT]
 //
 //   port        the program's end of the link; default $I900_PORT, else /tmp/i900
 //   --taiwan    a custom (Taiwan) instrument: version 1.0.4120, customer TW, language ZH
 //   --empty-db  start with an empty service database
 //   --silent    read and log every request but answer nothing (time-out tests)
+//   --silent-from=NAME  answer until the first request NAME (e.g. GET_SDB_RECORD), then nothing
 //   --split     send the end of each frame's checksum a moment after the rest
 //   --flags=TEXT  start with TEXT as the information page's flags (a number, or text the
 //               program must refuse)
@@ -30,6 +31,7 @@ namespace I900_StandIn
             bool silent = false;
             bool split = false;
             string flags = null;
+            string silentFrom = null;
 
             foreach (string arg in args)
             {
@@ -43,9 +45,11 @@ namespace I900_StandIn
                     split = true;
                 else if (arg.StartsWith("--flags="))
                     flags = arg.Substring("--flags=".Length);
+                else if (arg.StartsWith("--silent-from="))
+                    silentFrom = arg.Substring("--silent-from=".Length);
                 else if (arg.StartsWith("-") || port != null)
                 {
-                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--split] [--flags=TEXT]");
+                    Console.Error.WriteLine("usage: mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--silent-from=NAME] [--split] [--flags=TEXT]");
                     return 2;
                 }
                 else
@@ -73,6 +77,7 @@ namespace I900_StandIn
             Instrument instrument = new Instrument(link, taiwan, emptyDatabase, silent);
             if (flags != null)
                 instrument.SetFlags(flags);
+            instrument.SetSilentFrom(silentFrom);
             Console.WriteLine("I-900 stand-in ready on " + port
                 + (taiwan ? " (Taiwan)" : "") + (emptyDatabase ? " (empty database)" : "") + (silent ? " (silent)" : ""));
 
