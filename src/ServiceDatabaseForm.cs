@@ -40,11 +40,12 @@ namespace Support_900
             if(file)
             {
                 char[] split_char = { ',' };
-                // RemoveEmptyEntries drops the empty field after the trailing comma that
-                // writeSDGridToFile leaves on every line, so no blank column appears. It also
-                // drops any empty header in the middle.
-                string[] SplitString = fileHeaders.Split(split_char, StringSplitOptions.RemoveEmptyEntries);
+                string[] SplitString = fileHeaders.Split(split_char);
                 int size = SplitString.Length;
+                // Leaves out the empty field after the trailing comma that writeSDGridToFile
+                // leaves on every line, so no blank column appears. An empty header in the middle
+                // keeps its column.
+                if (SplitString[size - 1].Length == 0) size--;
 
                 titles = new DataGridViewTextBoxColumn[size];
 
@@ -181,7 +182,7 @@ namespace Support_900
                 case 13:
                     return SDBDatabase.SampleVolume;
                 case 14:
-                    if (SDBDatabase.AreTemperatureUnitsInFahrenheit)
+                    if (!SDBDatabase.AreTemperatureUnitsInFahrenheit)
                         return SDBDatabase.Temperature + " °C";
                     return string.Format("{0:0}", (Convert.ToDouble(SDBDatabase.Temperature) * 1.8 + 32)) + " °F";
                 case 15:
@@ -278,7 +279,7 @@ namespace Support_900
                 case 39:
                     return SDBDatabase.Bands;
                 case 40:
-                    if (SDBDatabase.AreTemperatureUnitsInFahrenheit)
+                    if (!SDBDatabase.AreTemperatureUnitsInFahrenheit)
                         return SDBDatabase.HeaterTemperature + " °C";
                     // Same conversion as index 14, applied to the heater temperature.
                     return string.Format("{0:0}", (Convert.ToDouble(SDBDatabase.HeaterTemperature) * 1.8 + 32)) + " °F";
@@ -562,9 +563,8 @@ namespace Support_900
                     row.CreateCells(this.ServiceDatabaseGV);
 
                     char[] delim = { ',' };
-                    // Empty fields are removed, so a record with an empty value shifts the later
-                    // values one column to the left.
-                    string[] parts = record.Split(delim, StringSplitOptions.RemoveEmptyEntries);
+                    // Empty fields are kept, so each value stays in the column it was saved from.
+                    string[] parts = record.Split(delim);
 
                     for (int i = 0; i < parts.Length; i++)
                     {
@@ -581,9 +581,11 @@ namespace Support_900
                 Progress.Visible = false;
                 Progress.Text = "Process";
             }
-            catch
+            catch (Exception ex)
             {
-
+                // The rows read before the failure stay in the grid.
+                MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
+                MessageBox.Show("The file could not be loaded completely.\r\n" + ex.Message, "File error", MessageBoxButtons.OK);
             }
             
             // Painting is turned back on after the try block, so the grid redraws even when
@@ -665,9 +667,9 @@ namespace Support_900
                 // The second argument is the append flag, taken from how the menu handler set
                 // OverwritePrompt. SaveAs sets it to true, which overwrites; AppendTo sets it to
                 // false, which appends. Those two handlers and this line must change together. The
-                // header row is written in both modes.
+                // header row is written only into an empty file, so an append adds rows alone.
                 StreamWriter saveAs = new StreamWriter(saveName, !(saveSDBDialog.OverwritePrompt));
-                writeSDGridToFile(saveAs, true);
+                writeSDGridToFile(saveAs, saveAs.BaseStream.Length == 0);
                 saveAs.Close();
             }
             catch

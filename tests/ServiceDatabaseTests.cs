@@ -88,12 +88,18 @@ namespace Support_900.Tests
                 string folder = Directory.CreateDirectory(Path.Combine(ftp.Folder, "files", "2025", "June")).FullName;
                 // a record the web database already holds, from an earlier upload
                 new WebClient().UploadString(web.Url, "{\"serialNumber\":\"123456\",\"tagNumber\":\"2\"}");
-                string[] tags = null;
-                InViewer(program, (viewer, grid) => tags = Column(grid, 1));
+                string[] tags = null, temperatures = null;
+                InViewer(program, (viewer, grid) =>
+                {
+                    tags = Column(grid, 1);
+                    temperatures = Column(grid, 10).Concat(Column(grid, 11)).Distinct().ToArray();
+                });
 
                 program.Click("reportDownload");
 
                 Assert.Equal(new[] { "3", "2", "1" }, tags);
+                // the stand-in's records (22 and 23 degrees, flags 0) leave the Celsius flag clear, so both are shown in Fahrenheit
+                Assert.Equal(new[] { "72 °F", "73 °F" }, temperatures);
                 Gui.WaitFor(() => !Gui.Get<bool>(program.Form, "background_ftp_running"), 30000);
                 string[] sent = Directory.GetFiles(folder, "123456-*.csv");
                 Assert.NotEmpty(sent);
@@ -128,17 +134,18 @@ namespace Support_900.Tests
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             string header = string.Join(",", Constants.defaultDatabaseFieldTitles.Take(Constants.defaultDatabaseTitleCount)) + ",";
-            Assert.Equal(8, lines.Length);
+            Assert.Equal(7, lines.Length);
             Assert.Equal(header, lines[0]);
             Assert.Equal(new[] { "123456,3,3,", "123456,2,2,", "123456,1,1," }, lines.Skip(1).Take(3).Select(l => l.Substring(0, 11)));
-            Assert.Equal(lines.Take(4), lines.Skip(4));
+            // the append adds the rows again without a second header
+            Assert.Equal(lines.Skip(1).Take(3), lines.Skip(4));
         }
 
         [Fact]
         public void ExistingCsvOpensInTheViewer()
         {
             string file = Path.Combine(Path.GetTempPath(), "support900-" + Guid.NewGuid() + ".csv");
-            File.WriteAllLines(file, new[] { "Serial Number,Tag Number,Result,", "123456,8,0.35,", "123456,7,0.00," });
+            File.WriteAllLines(file, new[] { "Serial Number,Tag Number,Result,", "123456,8,0.35,", "123456,7,0.00,", "123456,,0.20," });
             using (ProgramUnderTest program = new ProgramUnderTest())
             {
                 program.Dialogs.OnFileDialog(() => file);
@@ -152,7 +159,8 @@ namespace Support_900.Tests
                 program.Click("openExistingCSVToolStripMenuItem");
 
                 Assert.Equal(new[] { "Serial Number", "Tag Number", "Result" }, titles);
-                Assert.Equal(new[] { "0.35", "0.00" }, results);
+                // an empty cell keeps its column, so the result of the last row stays under Result
+                Assert.Equal(new[] { "0.35", "0.00", "0.20" }, results);
             }
             File.Delete(file);
         }
