@@ -170,7 +170,8 @@ namespace Support_900
         {
             // Activated fires every time the form regains focus, including after the child dialogs
             // close. The port list is rebuilt each time, so it reflects the ports present at that
-            // moment.
+            // moment, and the chosen port is selected again when it is still there.
+            string port = comPort;
             string[] Ports = SerialPort.GetPortNames();
             ComPortCombo.Items.Clear();
             foreach (string item in Ports)
@@ -179,6 +180,7 @@ namespace Support_900
             }
             // Setting Sorted after the items are added sorts the existing entries too.
             ComPortCombo.Sorted = true;
+            ComPortCombo.SelectedIndex = ComPortCombo.FindString(port);
         }
 
         private void useSelectedPortRB_CheckedChanged(object sender, EventArgs e)

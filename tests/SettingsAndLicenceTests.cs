@@ -185,6 +185,32 @@ namespace Support_900.Tests
         }
 
         [Fact]
+        public void TheChosenPortStaysSelectedWhenTheAdvancedSettingsClose()
+        {
+            using (new KeptSettings())
+            using (ProgramUnderTest program = new ProgramUnderTest(instrument: new string[0]))
+            {
+                string selected = null;
+                program.Dialogs.On<frmProjectSettings>(form => Later(form, () =>
+                {
+                    // Xvfb has no window manager, so the dialog is never activated: raised as
+                    // Windows does on opening and when the advanced settings give the focus back
+                    Gui.Call(form, "OnActivated", EventArgs.Empty);
+                    Gui.Get<ComboBox>(form, "ComPortCombo").SelectedItem = InstrumentStandIn.Port;
+                    Gui.Click(form, "btnAdvancedSettings");
+                    Gui.Call(form, "OnActivated", EventArgs.Empty);
+                    selected = (string)Gui.Get<ComboBox>(form, "ComPortCombo").SelectedItem;
+                    Gui.Click(form, "btnOK");
+                }));
+
+                program.Click("settingToolStripMenuItem");
+
+                Assert.Equal(InstrumentStandIn.Port, selected);
+                Assert.Equal(InstrumentStandIn.Port, Parent.applicationSetup.CommPort);
+            }
+        }
+
+        [Fact]
         public void AboutShowsTheLicenceAndRefusesAPastedLicenceWhoseInstallationGraceHasRunOut()
         {
             using (new KeptSettings())
