@@ -194,7 +194,7 @@ namespace Support_900
             }
             else
             {
-                txtConfirmPassword.PasswordChar = '*';
+                txtEnterPassword.PasswordChar = '*';
             }
 
             // Both boxes must match and neither may hold its placeholder before the user is told
@@ -290,7 +290,7 @@ namespace Support_900
                 }
             }
 
-            // An invalid entry resets to the unmasked placeholder; a valid one masks the enter
+            // An invalid entry resets to the unmasked placeholder; a valid one masks the confirm
             // box.
             if (!password_valid(txtConfirmPassword.Text))
             {
@@ -299,7 +299,7 @@ namespace Support_900
             }
             else
             {
-                txtEnterPassword.PasswordChar = '*';
+                txtConfirmPassword.PasswordChar = '*';
             }
 
         }
