@@ -397,8 +397,8 @@ namespace Support_900
         {
             bool status = false;
 
-            // Returns false if PrepareStreamOut fails or the port is not connected. An exception
-            // during send or wait is swallowed and also returns false.
+            // Returns false if PrepareStreamOut fails, the port is not connected or the instrument
+            // refuses the page. An exception during send or wait is swallowed and also returns false.
             if (infoPageParser.PrepareStreamOut())
             {
                 if (VCP.connected())
@@ -406,6 +406,7 @@ namespace Support_900
                     try
                     {
                         PacketReceived = false;
+                        instrumentReportsConfigurationError = false;
                         VCP.sendCommand(VCP.COMMAND_SET_INFORMATION_PAGE, infoPageParser.BufferOut, (ushort)infoPageParser.length);
 
                         if (packageDebugCB.Checked)
@@ -420,7 +421,8 @@ namespace Support_900
                             rtbIncoming.AppendText("\n");
                         }
 
-                        status = waitForResponse();
+                        // a refusal (CONFIG_ERROR) ends the wait but is not a write
+                        status = waitForResponse() && instrumentReportsConfigurationError == false;
                     }
                     catch
                     {
