@@ -931,6 +931,7 @@ namespace Support_900
                 if (returnValue < lower)
                 {
                     tb.BackColor = Color.LightCoral;
+                    badData_DisableOperations();
                     MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
                     MessageBox.Show(tlowd, "Validation Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     isNum = false;

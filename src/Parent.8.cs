@@ -739,9 +739,10 @@ namespace Support_900
             if (((TextBox)sender).Text == "") // if the textbox is empty - restore its prior value
             { ((TextBox)sender).Text = saveText; }
 
-            // The result is not used, so fixErrTab keeps whatever value it had before this field
-            // was left.
-            Validator(sender);
+            if (!Validator(sender))
+            { fixErrTab = AdvancedSetup; }
+            else
+            { fixErrTab = null; }
         }
 
 
@@ -948,7 +949,7 @@ namespace Support_900
                 {
                     // The new width is the pointer X minus the widths of all earlier columns. For
                     // example, with columns 120 and 200 wide, dragging edge 1 to X = 350 gives 350
-                    // - 120 = 230 for column 1.
+                    // - 120 = 230 for column 1. Dragged left of the earlier columns, it is 0.
                     for (int i = 0; i < colindex; i++)
                     {
                         left -= columnStyles[i].Width;
@@ -956,7 +957,7 @@ namespace Support_900
                     // Switching to Absolute makes the layout read Width as pixels. Under Percent
                     // the same number would be read as a percentage.
                     columnStyles[colindex].SizeType = SizeType.Absolute;
-                    columnStyles[colindex].Width = left;
+                    columnStyles[colindex].Width = Math.Max(0, left);
                 }
 
                 // The row height is worked out the same way as the column width, from Y minus the
@@ -968,7 +969,7 @@ namespace Support_900
                         top -= rowStyles[i].Height;
                     }
                     rowStyles[rowindex].SizeType = SizeType.Absolute;
-                    rowStyles[rowindex].Height = top;
+                    rowStyles[rowindex].Height = Math.Max(0, top);
                 }
 
 

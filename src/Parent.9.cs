@@ -86,18 +86,18 @@ namespace Support_900
                 {
                     // The new size is the pointer position minus the sizes before the chosen
                     // column. With widths 100 and 80 and the pointer at X=200 while dragging
-                    // column 1, the width becomes 200 - 100 = 100.
+                    // column 1, the width becomes 200 - 100 = 100, and never less than 0.
                     for (int i = 0; i < colindex; i++) { widthtemp -= columnStyles[i].Width; }
                     // Switching to Absolute makes the layout take the computed pixel value as it
                     // stands instead of treating it as a percent or auto size.
                     columnStyles[colindex].SizeType = SizeType.Absolute;
-                    columnStyles[colindex].Width = widthtemp;
+                    columnStyles[colindex].Width = Math.Max(0, widthtemp);
                 }
                 if (rowindex > -1)
                 {
                     for (int i = 0; i < rowindex; i++) { heighttemp -= rowStyles[i].Height; }
                     rowStyles[rowindex].SizeType = SizeType.Absolute;
-                    rowStyles[rowindex].Height = heighttemp;
+                    rowStyles[rowindex].Height = Math.Max(0, heighttemp);
                 }
             }
         }
@@ -673,15 +673,15 @@ namespace Support_900
         }
 
         /// <summary>
-        /// While a field has failed validation, any tab change snaps back to the tab that holds
-        /// that field.
+        /// While a field has failed validation, a change to any tab other than the one that holds
+        /// that field is cancelled.
         /// </summary>
         private void ConfigurationTabControl_Selecting(object sender, TabControlCancelEventArgs e)
         //
         //============================================================================
         {
-            if (fixErrTab != null)
-                ConfigurationTabControl.SelectedTab = fixErrTab;
+            if (fixErrTab != null && e.TabPage != fixErrTab)
+                e.Cancel = true;
         }
 
         /// <summary>

@@ -14,6 +14,15 @@ namespace Support_900.Tests
             return program.Control<TabControl>("ConfigurationTabControl").TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
         }
 
+        /// <summary>
+        /// whether the tab control shows the page; the form stays hidden, so Visible is false for
+        /// every page and Mono's own flag is read
+        /// </summary>
+        static bool Shown(TabPage page)
+        {
+            return Gui.Get<bool>(page, "is_visible");
+        }
+
         [Fact]
         public void EachLicenceOpensItsTabsMenusAndToolStrip()
         {
@@ -86,6 +95,75 @@ namespace Support_900.Tests
                 heaterTarget.Text = "2x";
                 Assert.False(program.Form.Validator(heaterTarget));
                 Assert.True(program.Dialogs.Said("There should be no characters in this field."));
+
+                // a whole number below the lower limit disables them too
+                heaterTarget.Text = "23";
+                Assert.True(program.Form.Validator(heaterTarget));
+                heaterTarget.Text = "10";
+                Assert.False(program.Form.Validator(heaterTarget));
+                Assert.True(program.Dialogs.Said("Value too small"));
+                Assert.False(program.Control<ToolStripButton>("SaveConfigurationTS").Enabled);
+                Assert.False(program.Control<ToolStripMenuItem>("saveAsToolStripMenuItem").Enabled);
+            }
+        }
+
+        [Fact]
+        public void FieldThatFailedKeepsItsTabSelected()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(Constants.OPT_FUNCTIONALITY_ENGINEERING))
+            {
+                TabControl tabs = program.Control<TabControl>("ConfigurationTabControl");
+                // the tab control raises its selection events once it has its window, as on the
+                // shown form
+                System.IntPtr handle = tabs.Handle;
+                TabPage advanced = program.Control<TabPage>("AdvancedSetup");
+                tabs.SelectedTab = advanced;
+                TextBox pushTime = program.Control<TextBox>("SolinoidPushTimelTB");
+                pushTime.Text = "2000";
+                Gui.Call(program.Form, "SolinoidPushTimelTB_Leave", pushTime, System.EventArgs.Empty);
+                Assert.True(program.Dialogs.Said("Value too big"));
+
+                TabPage bands = program.Control<TabPage>("Bands");
+                tabs.SelectedTab = bands;
+                Assert.Same(advanced, tabs.SelectedTab);
+                Assert.True(Shown(advanced));
+                Assert.False(Shown(bands));
+
+                pushTime.Text = "100";
+                Gui.Call(program.Form, "SolinoidPushTimelTB_Leave", pushTime, System.EventArgs.Empty);
+                tabs.SelectedTab = bands;
+                Assert.Same(bands, tabs.SelectedTab);
+                Assert.True(Shown(bands));
+            }
+        }
+
+        /// <summary>
+        /// an edge of a setup page's layout pressed and dragged back past the edge before it: the
+        /// column or row it ends is left with no size
+        /// </summary>
+        [Fact]
+        public void LayoutEdgeDraggedPastThePreviousEdgeLeavesItsCellEmpty()
+        {
+            using (ProgramUnderTest program = new ProgramUnderTest(Constants.OPT_FUNCTIONALITY_ENGINEERING))
+            {
+                foreach (string layout in new[] { "SimpleSetUpTLP", "FactorySetUpTLP" })
+                {
+                    TableLayoutPanel panel = program.Control<TableLayoutPanel>(layout);
+                    float column0 = panel.ColumnStyles[0].Width, row0 = panel.RowStyles[0].Height;
+                    // the right edge of column 1 and the bottom edge of row 1, dragged to the
+                    // middle of column 0 and row 0
+                    int x = (int)(column0 + panel.ColumnStyles[1].Width), y = (int)(row0 + panel.RowStyles[1].Height);
+                    Gui.Call(program.Form, layout + "_MouseDown", panel, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Gui.Call(program.Form, layout + "_MouseUp", panel, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Gui.Call(program.Form, layout + "_MouseMove", panel, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                    Gui.Call(program.Form, layout + "_MouseDown", panel, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+                    Gui.Call(program.Form, layout + "_MouseMove", panel, new MouseEventArgs(MouseButtons.Left, 0, (int)column0 / 2, (int)row0 / 2, 0));
+                    Gui.Call(program.Form, layout + "_MouseUp", panel, new MouseEventArgs(MouseButtons.Left, 1, (int)column0 / 2, (int)row0 / 2, 0));
+
+                    Assert.Equal(0, panel.ColumnStyles[1].Width);
+                    Assert.Equal(0, panel.RowStyles[1].Height);
+                    Assert.Equal(column0, panel.ColumnStyles[0].Width);
+                }
             }
         }
     }
