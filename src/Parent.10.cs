@@ -150,6 +150,9 @@ namespace Support_900
             // setup page.
             if ((enable & (int)Tabs.ADVANCED) != 0)
                 ShowTabPage(tab_index++, nPointCurveTab);
+
+            if (ConfigurationTabControl != null)
+                ConfigurationTabControl.ResumeLayout();
         }
 
         /// <summary>

@@ -221,9 +221,9 @@ namespace Support_900
                     timeZoneSelectionIndex = timeZoneCurrentIndex;
                 }
 
-                // The default is the zone whose Id equals the local standard name. If no Id equals
-                // it, the default stays 0 and the fallback selects the first system zone.
-                if (sysTimeZoneInfo.Id == System.TimeZone.CurrentTimeZone.StandardName)
+                // The default is the local zone, found by its Id. If the local zone is not in the
+                // list, the default stays 0 and the fallback selects the first system zone.
+                if (sysTimeZoneInfo.Id == TimeZoneInfo.Local.Id)
                 {
                     timeZoneDefaultIndex = timeZoneCurrentIndex;
                 }

@@ -580,6 +580,7 @@ namespace Support_900
             openDialog.Filter = "Service Database | *.csv";
             DialogResult result = openDialog.ShowDialog();
             string file = openDialog.FileName;
+            openDialog.Dispose();
             // The list is cleared before the result is checked, so cancelling the dialog also
             // empties it.
             dbClearList();

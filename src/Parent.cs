@@ -27,49 +27,52 @@ namespace Support_900
         {
             e.DrawBackground();
             StringFormat format = new StringFormat();
+            Font font = new Font("Microsoft Sans Serif", 8f, FontStyle.Bold);
             format.LineAlignment = StringAlignment.Center;
             if (e.Index == 0)
             {
                 e.Graphics.FillRectangle(Brushes.White, e.Bounds);
-                e.Graphics.DrawString("Off", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.Black), e.Bounds, format);
+                e.Graphics.DrawString("Off", font, Brushes.Black, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 1)
             {
                 e.Graphics.FillRectangle(Brushes.Green, e.Bounds);
-                e.Graphics.DrawString("Green", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.White), e.Bounds, format);
+                e.Graphics.DrawString("Green", font, Brushes.White, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 2)
             {
                 e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
-                e.Graphics.DrawString("Amber", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.White), e.Bounds, format);
+                e.Graphics.DrawString("Amber", font, Brushes.White, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 3)
             {
                 e.Graphics.FillRectangle(Brushes.Red, e.Bounds);
-                e.Graphics.DrawString("Red", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.White), e.Bounds, format);
+                e.Graphics.DrawString("Red", font, Brushes.White, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 4)
             {
                 e.Graphics.FillRectangle(Brushes.GreenYellow, e.Bounds);
-                e.Graphics.DrawString("Flashing Green", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.White), e.Bounds, format);
+                e.Graphics.DrawString("Flashing Green", font, Brushes.White, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 5)
             {
                 e.Graphics.FillRectangle(Brushes.Yellow, e.Bounds);
-                e.Graphics.DrawString("Flashing Amber", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.Black), e.Bounds, format);
+                e.Graphics.DrawString("Flashing Amber", font, Brushes.Black, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
             if (e.Index == 6)
             {
                 e.Graphics.FillRectangle(Brushes.IndianRed, e.Bounds);
-                e.Graphics.DrawString("Flashing Red", new Font("Microsoft Sans Serif", 8f, FontStyle.Bold), new SolidBrush(Color.Black), e.Bounds, format);
+                e.Graphics.DrawString("Flashing Red", font, Brushes.Black, e.Bounds, format);
                 e.DrawFocusRectangle();
             }
+            font.Dispose();
+            format.Dispose();
         }
 
         /// <summary>
