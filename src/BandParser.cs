@@ -1097,11 +1097,11 @@ namespace Support_900
         {
             string processStr = null;
 
-            // This reads the buffer as ASCII and splits on spaces, not commas. Fields must be
-            // space-separated, and runs of spaces count as one.
-            processStr = Encoding.ASCII.GetString(processArray);
+            // This reads the buffer as ASCII up to its zero terminator, so the terminator and any
+            // padding after the last field are left out, and splits on commas as parseStreamIn does.
+            processStr = Encoding.ASCII.GetString(processArray).Split('\0')[0];
 
-            string[] items = processStr.Split(new Char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] items = processStr.Split(new Char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             // The enum value is the field index. CUP_BAND_1_FOLLOW_UP_TEST gives item 48. A stream
             // with fewer items throws IndexOutOfRangeException, which is not caught here.

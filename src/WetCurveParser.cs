@@ -596,8 +596,8 @@ namespace Support_900
         }
 
         /// <summary>
-        /// Fills all 30 fields from a received stream. Returns false and shows a warning box if
-        /// fewer than 30 non-empty fields are present.
+        /// Fills all 30 fields from a received stream. Returns false and shows a warning box, with
+        /// no field changed, if fewer than 30 fields are present.
         /// </summary>
         public bool parseStreamIn(byte[] processArray)
         {
@@ -623,9 +623,11 @@ namespace Support_900
                 }
 
                 data = System.Text.Encoding.UTF8.GetString(processArray);
-                // RemoveEmptyEntries drops empty fields, so an empty value shifts every later
-                // field down by one position instead of leaving a gap.
-                string[] result = data.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                // Empty fields are kept, so an empty value stays at its own position. A short
+                // stream is refused before any field is assigned.
+                string[] result = data.Split(new char[] { ',' }, StringSplitOptions.None);
+                if (result.Length < (int)item.END_MARKER)
+                    throw new IndexOutOfRangeException();
                 // Fields are assigned in item enum order. Extra fields beyond index 29 are
                 // ignored.
                 this._active_0 = result[0];
@@ -671,17 +673,17 @@ namespace Support_900
         /// <summary>
         /// Extracts one field by its item position from a comma-separated array, then returns it
         /// zero-terminated in streamOut and updates length. The index goes out of range if the
-        /// stream has fewer non-empty fields than the position requires.
+        /// stream has fewer fields than the position requires.
         /// </summary>
         public byte[] getConfigParameter(WetCurveParser.item parameter, byte[] processArray)
         {
 
             string str = null;
-            str = System.Text.Encoding.ASCII.GetString(processArray);
+            // Read up to the zero terminator, so it and any padding stay out of the last field.
+            str = System.Text.Encoding.ASCII.GetString(processArray).Split('\0')[0];
 
-            // As in parseStreamIn, empty fields are dropped before indexing, so positions count
-            // non-empty fields only.
-            string[] result = str.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            // As in parseStreamIn, empty fields are kept, so positions count every field.
+            string[] result = str.Split(new char[] { ',' }, StringSplitOptions.None);
             streamOut = System.Text.Encoding.ASCII.GetBytes(result[(int)parameter]);
             Array.Resize(ref streamOut, streamOut.Length + 1);
             length = streamOut.Length;

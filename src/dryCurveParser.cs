@@ -296,8 +296,7 @@ namespace Support_900
 
         /// <summary>
         /// Writes all 30 strings in enum order, separated by commas, as ASCII with a trailing zero
-        /// byte. Null values are written as empty fields, which the parser's RemoveEmptyEntries
-        /// would then drop.
+        /// byte. Null values are written as empty fields, which the parser keeps in place.
         /// </summary>
         public bool PrepareStreamOut()
         {
@@ -408,10 +407,12 @@ namespace Support_900
 
                 parameterList = Encoding.UTF8.GetString(processArray);
 
-                // Empty fields are removed, so a missing value shifts every later point. Fewer
-                // than 30 non-empty fields throw IndexOutOfRange, and the catch then returns
-                // false. Points assigned before the failure keep their new values.
-                string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                // Empty fields are kept, so an unset value stays at its own position. Fewer than
+                // 30 fields throw IndexOutOfRange before any point is assigned, and the catch then
+                // returns false with the curve unchanged.
+                string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.None);
+                if (words.Length < (int)item.END_MARKER)
+                    throw new IndexOutOfRangeException();
 
                 // Get values from resulting string array
 
@@ -479,11 +480,12 @@ namespace Support_900
             // convert byte[] to string
             string parameterList = null;
 
-            parameterList = Encoding.ASCII.GetString(processArray);
+            // Read up to the zero terminator, so it and any padding stay out of the last field.
+            parameterList = Encoding.ASCII.GetString(processArray).Split('\0')[0];
 
             int index = (int)(parameter - item.CURVE_ACTIVE_0);
 
-            string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.None);
 
             streamOut = Encoding.ASCII.GetBytes(words[index]);
             Array.Resize<byte>(ref streamOut, (streamOut.Length + 1));
