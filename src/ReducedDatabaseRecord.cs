@@ -162,7 +162,7 @@ namespace Support_900
 
                 StreamWriter sw;
                 string json;
-                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.None);
 
                 RDBR.serialNumber = a[(int)rdrFields.F_SERIAL_NUMBER];
                 RDBR.tagNumber = a[(int)rdrFields.F_TAG_NUMBER];
@@ -228,7 +228,7 @@ namespace Support_900
 
                 StreamWriter sw;
                 string json;
-                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.None);
 
                 RDBR.serialNumber = a[(int)sdbFields.F_SERIAL_NUMBER];
                 RDBR.tagNumber = a[(int)sdbFields.F_TAG_NUMBER];
@@ -283,7 +283,7 @@ namespace Support_900
             {
                 ds = System.Text.Encoding.UTF8.GetString(processArray);
 
-                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] a = ds.Split(new char[] { ',' }, StringSplitOptions.None);
 
                 RDBR.departmentName1 = a[(int)gcdFields.F_DEPARTMENT_NAME1];
                 RDBR.departmentName2 = a[(int)gcdFields.F_DEPARTMENT_NAME2];

@@ -1213,9 +1213,10 @@ namespace Support_900
         #endregion
 
         /// <summary>
-        /// Reorders the slash-separated date by bits 6 and 7 of the attempts field. Value 2 means
-        /// the input is mm/dd/yy, 1 means dd/yy/mm and anything else means yy/dd/mm. The output is
-        /// always yy/dd/mm in that order.
+        /// Reorders the slash-separated date by bits 6 and 7 of the attempts field, the
+        /// instrument's date format (Constants.dateFormat*): 2 means the input is yy/mm/dd, 1 means
+        /// mm/dd/yy and anything else means dd/mm/yy. The output is always dd/mm/yy; the local
+        /// names below follow the output positions, not the date parts.
         /// </summary>
         private string convert_to_dd_mm_yy(UInt16 number, string date_in)
         {
@@ -1269,15 +1270,15 @@ namespace Support_900
 
             string stringStream = null;
 
-            // The added comma does not change the result, because RemoveEmptyEntries drops the
-            // empty last piece.
+            // The added comma does not change the result, because it only adds an empty piece
+            // after the last field read.
             processArray += ",";
 
             try
             {
                 stringStream = processArray;
 
-                String[] bleSplit = stringStream.Split(new Char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                String[] bleSplit = stringStream.Split(new Char[] { ',' }, StringSplitOptions.None);
 
                 _serialNumber = bleSplit[(int)item.SERIAL_NUMBER];
                 _currentTestNumber = bleSplit[(int)item.LIFE_TIME_TEST_NUMBER];
@@ -1338,12 +1339,13 @@ namespace Support_900
 
             try
             {
-                // On failure _flagsByte keeps its value from the last record, so the flag getters
-                // can show stale bits.
+                // On failure _flagsByte is cleared, so the flag getters show no bits rather than
+                // those of the last record.
                 _flagsByte = Convert.ToUInt16(_flags);
             }
             catch
             {
+                _flagsByte = 0;
                 _flags += " err";
             }
 
