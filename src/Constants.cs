@@ -46,7 +46,7 @@ namespace Support_900
             "Software Version","Cell Number","Battery Voltage","High Flow","Exception",
             "Deparment Name","Gender","Reason Code","Latitude","Longitude","GPS Fix","Attempts",
             "Barometric Sensors","Error","CFNumber","Hash","Bands",
-            "","","","","","","","","",""
+            "","","","","","","","",""
         }; 
 
 
