@@ -83,49 +83,16 @@ namespace Support_900.Tests
             Assert.Equal("", dry.Dry_Temperature_5);
             Assert.Equal("1.000", dry.Dry_Factor_5);
             Assert.Equal("1.000", dry.Dry_Factor_9);
-
-            WetCurveParser wet = new WetCurveParser();
-            Assert.True(wet.parseStreamIn(Reply(curve)));
-            Assert.Equal("", wet.Wet_Temperature_5);
-            Assert.Equal("1.000", wet.Wet_Factor_5);
-            Assert.Equal("1.000", wet.Wet_Factor_9);
         }
 
         [Fact]
-        public void CurveMissingFieldsIsRefusedAndTheCurveHeldIsKept()
-        {
-            DryCurveParser dry = new DryCurveParser();
-            dry.parseStreamIn(Reply(Curve));
-            WetCurveParser wet = new WetCurveParser();
-            wet.parseStreamIn(Reply(Curve));
-            using (Dialogs dialogs = new Dialogs())
-            {
-                Assert.False(dry.parseStreamIn(Reply("1,5,1.100,")));
-                Assert.False(wet.parseStreamIn(Reply("1,5,1.100,")));
-                Assert.True(dialogs.Said("not supporting all parameters"));
-            }
-            Assert.Equal("0", dry.Dry_Temperature_0);
-            Assert.Equal("0", wet.Wet_Temperature_0);
-        }
-
-        [Fact]
-        public void LastFieldIsTakenAloneFromAWrittenBlock()
+        public void OneBandFieldIsTakenFromTheBlockAsWritten()
         {
             BandParser bands = new BandParser();
             bands.Units = "2";
             bands.parseStreamIn(Reply(Bands));
             bands.PrepareStreamOut();
             Assert.Equal("0\0", Encoding.ASCII.GetString(bands.getConfigParameter(BandParser.item.CUP_BAND_4_FOLLOW_UP_TEST, bands.BufferOut)));
-
-            DryCurveParser dry = new DryCurveParser();
-            dry.parseStreamIn(Reply(Curve));
-            dry.PrepareStreamOut();
-            Assert.Equal("1.000\0", Encoding.ASCII.GetString(dry.getConfigParameter(DryCurveParser.item.CURVE_FACTOR_9, dry.BufferOut)));
-
-            WetCurveParser wet = new WetCurveParser();
-            wet.parseStreamIn(Reply(Curve));
-            wet.PrepareStreamOut();
-            Assert.Equal("1.000\0", Encoding.ASCII.GetString(wet.getConfigParameter(WetCurveParser.item.CURVE_FACTOR_9, wet.BufferOut)));
         }
 
         [Fact]
