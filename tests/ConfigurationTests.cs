@@ -74,6 +74,28 @@ namespace Support_900.Tests
         }
 
         [Fact]
+        public void CurveWithAnUnsetPointKeepsEveryValueInPlace()
+        {
+            // point 5's temperature unset, as PrepareStreamOut writes it
+            string curve = Curve.Replace("1,40,1.000,0,0,", "1,40,1.000,0,,");
+            DryCurveParser dry = new DryCurveParser();
+            Assert.True(dry.parseStreamIn(Reply(curve)));
+            Assert.Equal("", dry.Dry_Temperature_5);
+            Assert.Equal("1.000", dry.Dry_Factor_5);
+            Assert.Equal("1.000", dry.Dry_Factor_9);
+        }
+
+        [Fact]
+        public void OneBandFieldIsTakenFromTheBlockAsWritten()
+        {
+            BandParser bands = new BandParser();
+            bands.Units = "2";
+            bands.parseStreamIn(Reply(Bands));
+            bands.PrepareStreamOut();
+            Assert.Equal("0\0", Encoding.ASCII.GetString(bands.getConfigParameter(BandParser.item.CUP_BAND_4_FOLLOW_UP_TEST, bands.BufferOut)));
+        }
+
+        [Fact]
         public void ConfigurationFileKeepsEveryBlock()
         {
             Config_Block_A saved = new Config_Block_A();
