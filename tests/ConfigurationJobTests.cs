@@ -116,6 +116,21 @@ namespace Support_900.Tests
                 Assert.Equal(shown, program.Dialogs.Opened.OfType<Feedback>().Count());
                 program.Click("readConfiguration");
                 Assert.Equal("Warn", Text(program, "txtMouthpieceBand2Line1"));
+
+                // long band texts make a bands block of 252 bytes, whose length byte has the
+                // value of the start character; it is written and read back whole
+                string[] bands = { "txtMouthpieceBand1Line1", "txtMouthpieceBand1Line2", "txtMouthpieceBand3Line1", "txtMouthpieceBand3Line2" };
+                foreach (string band in bands)
+                    Edit(program, band, "Abcdefghijklmnopqrst");
+                Edit(program, "txtMouthpieceBand2Line1", "Warning level!");
+                Edit(program, "txtMouthpieceBand2Line2", "Warning level!");
+                program.Click("writeConfiguration");
+                Assert.Contains("Bands written - OK", Steps(program));
+                Edit(program, "txtMouthpieceBand1Line1", "Zero");
+                program.Click("readConfiguration");
+                Assert.Contains("Bands read - OK", Steps(program));
+                Assert.All(bands, band => Assert.Equal("Abcdefghijklmnopqrst", Text(program, band)));
+                Assert.Equal("Warning level!", Text(program, "txtMouthpieceBand2Line1"));
             }
         }
 

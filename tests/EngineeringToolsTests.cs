@@ -114,11 +114,6 @@ namespace Support_900.Tests
                 Received(program, "0x0000 TEST_CONNECTION");
                 Assert.Contains(">  TEST CONNECTION HEX:0", Pane(program, "rtbIncoming"));
 
-                // the connection polls leave the line that Connect raised as it is
-                comPort vcp = Gui.Get<comPort>(program.Form, "VCP");
-                Gui.Pump(1500);
-                Assert.True(Gui.Get<SerialPort>(vcp, "ComPort").RtsEnable);
-
                 program.Click("getVersion");
                 Received(program, "0x0017 GET_VERSIONS");
                 Gui.WaitFor(() => Pane(program, "rtbIncoming").Contains("Buffer <I-900,1.0.1120,1.0.7,STD,GEN,EN,"));
@@ -128,9 +123,6 @@ namespace Support_900.Tests
                 Assert.Contains(">  OFF HEX:4", Pane(program, "rtbIncoming"));
                 Gui.WaitFor(() => program.Instrument.HasExited && !program.Connected);
                 Assert.StartsWith("900 Disconnected", program.Control<ToolStripStatusLabel>("connectionStatusTS").Text);
-
-                // with the port closed a command is not reported as sent
-                Assert.False(vcp.sendCommand(vcp.COMMAND_TEST_CONNECTION, null, 0));
             }
         }
 

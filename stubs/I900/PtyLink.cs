@@ -31,9 +31,9 @@ namespace I900_StandIn
         const byte END_CHAR = 0xFE;
 
         /// <summary>
-        /// the program stores at most 255 payload bytes; keep well below
+        /// the program stores at most 255 payload bytes, the last for its terminator
         /// </summary>
-        public const int MAX_PAYLOAD = 250;
+        public const int MAX_PAYLOAD = 254;
 
         /// <summary>
         /// the program needs this gap between two frames (instrument-protocol.md 2.5)
@@ -151,8 +151,10 @@ namespace I900_StandIn
                         return null;
                 }
                 byte ch = chunk[chunkIndex++];
+                // the two length bytes may have a delimiter's value (a payload of 252 to 255 bytes)
+                bool lengthByte = inFrame && (frameLength == 4 || frameLength == 5);
 
-                if (ch == START_CHAR)
+                if (ch == START_CHAR && !lengthByte)
                 {
                     inFrame = true;
                     frameLength = 0;
@@ -161,7 +163,7 @@ namespace I900_StandIn
                     continue;
                 if (frameLength < frameBuffer.Length)
                     frameBuffer[frameLength++] = ch;
-                if (ch == END_CHAR)
+                if (ch == END_CHAR && !lengthByte)
                 {
                     inFrame = false;
                     Frame frame = Decode(frameBuffer, frameLength);
