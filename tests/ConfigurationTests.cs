@@ -16,7 +16,10 @@ namespace Support_900.Tests
         const string Curve = "1,0,1.000,1,10,1.000,1,20,1.000,1,30,1.000,1,40,1.000,0,0,1.000,0,0,1.000,0,0,1.000,0,0,1.000,0,0,1.000,";
         const string TimeZone = "0,0,1,60,1,0,3,5,0,32,2,0,10,5,0,32,Europe/London,";
 
-        static byte[] Reply(string payload)
+        /// <summary>
+        /// a reply as the program holds it: the payload, then zero bytes to 255
+        /// </summary>
+        internal static byte[] Reply(string payload)
         {
             byte[] data = new byte[255];
             Encoding.ASCII.GetBytes(payload).CopyTo(data, 0);

@@ -118,16 +118,6 @@ namespace Support_900.Tests
         }
 
         /// <summary>
-        /// a reply as the program holds it: the payload, then zero bytes to 255
-        /// </summary>
-        static byte[] Reply(string payload)
-        {
-            byte[] data = new byte[255];
-            Encoding.ASCII.GetBytes(payload).CopyTo(data, 0);
-            return data;
-        }
-
-        /// <summary>
         /// the record saved in Outweb under that name, taken out of the folder
         /// </summary>
         static ReducedDatabaseRecord Outweb(string name)
@@ -146,20 +136,20 @@ namespace Support_900.Tests
             string record = "654321,3,0,13/12/25,16:19,A,250,120,1500,30000,12,10,35,120,22,1120,0,7,X,1,1850,0,3,,17,0.000000,0.000000,1,1013,0,0,0,0,0,25,0,none,0,2,1,23,-,-,-,";
             Program_Data.Create_Directories();
 
-            Assert.True(ReducedDatabaseRecord.parseCommonData(Reply(common)));
-            Assert.True(ReducedDatabaseRecord.parseSDBRecord(Reply(record)));
+            Assert.True(ReducedDatabaseRecord.parseCommonData(ConfigurationTests.Reply(common)));
+            Assert.True(ReducedDatabaseRecord.parseSDBRecord(ConfigurationTests.Reply(record)));
             ReducedDatabaseRecord saved = Outweb("654321.3");
             Assert.Equal(new[] { "", "Dept C", "01/06/26" }, new[] { saved.departmentName2, saved.departmentName3, saved.nextCheckDate });
             Assert.Equal(new[] { "", "17", "0.000000", "2", "1" }, new[] { saved.gender, saved.reason, saved.latitude, saved.units, saved.band });
 
             ServiceDatabaseMetaParser meta = new ServiceDatabaseMetaParser();
-            meta.SDBMPparseStreamIn(Reply("1,3,0,256,3,"));
+            meta.SDBMPparseStreamIn(ConfigurationTests.Reply("1,3,0,256,3,"));
             ServiceDatabaseContentParser viewer = new ServiceDatabaseContentParser(meta);
-            Assert.True(viewer.SDBCPparseStreamIn(Encoding.ASCII.GetString(Reply(record)), Constants.ChangeDateForTx.NO_CHANGE_TO_DATE));
+            Assert.True(viewer.SDBCPparseStreamIn(Encoding.ASCII.GetString(ConfigurationTests.Reply(record)), Constants.ChangeDateForTx.NO_CHANGE_TO_DATE));
             Assert.Equal(new[] { "Intercept", "0.000000", "-" }, new[] { viewer.ReasonCode, viewer.Latitude, viewer.Free_txt_3 });
 
             // a reduced record without a reason
-            Assert.True(ReducedDatabaseRecord.parseRDRecord(Reply("654321,4,4,A,0,2,16:19,13/12/25,22,1120,0,7,0,Dept A,Dept B,Dept C,0.000000,0.000000,,2,1,0,10:15,01/12/25,10:20,01/12/25,10:20,01/06/26,")));
+            Assert.True(ReducedDatabaseRecord.parseRDRecord(ConfigurationTests.Reply("654321,4,4,A,0,2,16:19,13/12/25,22,1120,0,7,0,Dept A,Dept B,Dept C,0.000000,0.000000,,2,1,0,10:15,01/12/25,10:20,01/12/25,10:20,01/06/26,")));
             saved = Outweb("654321.4");
             Assert.Equal(new[] { "", "2", "1", "01/06/26" }, new[] { saved.reason, saved.gender, saved.band, saved.nextCheckDate });
         }

@@ -125,9 +125,9 @@ namespace Support_900
         {
             List<ManagementObject> found = new List<ManagementObject>();
             string port = HostPorts.I900Port;
+            bool serialPorts = query != null && query.IndexOf("Win32_SerialPort", StringComparison.OrdinalIgnoreCase) >= 0;
 
-            if (query != null && query.IndexOf("Win32_SerialPort", StringComparison.OrdinalIgnoreCase) >= 0
-                && HostPorts.Present(port))
+            if (serialPorts && HostPorts.Present(port))
             {
                 ManagementObject entry = new ManagementObject(
                     @"\\" + Environment.MachineName + @"\root\cimv2:Win32_SerialPort.DeviceID=""" + port + @"""");
@@ -139,7 +139,7 @@ namespace Support_900
                 found.Add(entry);
             }
             // The host's own serial ports follow the I-900, as WMI lists every serial port.
-            if (query != null && query.IndexOf("Win32_SerialPort", StringComparison.OrdinalIgnoreCase) >= 0)
+            if (serialPorts)
             {
                 foreach (string other in System.IO.Ports.SerialPort.GetPortNames())
                 {
