@@ -1,8 +1,7 @@
 // Part of the I-900 stand-in: stands in for the instrument's firmware. It keeps the
 // instrument's state (identity, information page, configuration blocks A and B, bands, time zone,
 // wet and dry curves, custom block, clock, service database, remote-control function) and
-// answers each command from that state, as shared/design/instrument-protocol.md sections 2.9, 3,
-// 4 and 4.1 describe.
+// answers each command from that state.
 
 using System;
 using System.Collections.Generic;
@@ -83,7 +82,7 @@ namespace I900_StandIn
             { 0x004B, "DEBUG_ON" }, { 0x004C, "DEBUG_OFF" },
         };
 
-        // starting state, instrument-protocol.md section 4
+        // starting state
         const string DEFAULT_BLOCK_A = "2,0,20,12,11,20,1,9,1,1.0,1.0,1.0,1.0,1.0,1.0,1,1,0,0,0,300,-200,60,0,0,5,12,512,50,100,1,99,99,200,5,50,100,100,7,4,0,1,2,-5,50,15,35,0,1234,250";
         const string DEFAULT_BLOCK_B = "0,15,23,70,1,0,60,1,0,0,0,0,0,450,0,1,0,0000,1,-0.0278,2.837,0,0,60,0,1,1,0,3,200,51.415224,-3.235333,0";
         const string DEFAULT_BANDS = "1,19,0,1,Zero,Zero,1,49,1,2,Warn,Warn,0,999,0,3,Danger,Danger,0,999,1,4,Fail,Fail,1,19,0,1,Zero,Zero,1,49,1,2,Warn,Warn,0,999,0,3,Danger,Danger,0,999,1,4,Fail,Fail,0,0,0,0";
@@ -93,7 +92,7 @@ namespace I900_StandIn
         // the ten fields the program may write; VERSION and SUBVERSION belong to the firmware
         const string DEFAULT_INFO = "0|none|0|123456|X|1234|Dept A|Dept B|Dept C|50";
 
-        // field counts of the blocks (section 4.1)
+        // field counts of the blocks
         const int BLOCK_A_FIELDS = 50;
         const int BLOCK_B_FIELDS = 33;
         const int BANDS_FIELDS = 52;
@@ -143,7 +142,7 @@ namespace I900_StandIn
         DateTime engineeringSince;
         uint testsAtEngineeringReset;
 
-        // remote control (section 3.13): what the instrument was last asked to run
+        // remote control: what the instrument was last asked to run
         string remoteFunction = "idle";
 
         volatile bool debugStreaming;
@@ -202,7 +201,7 @@ namespace I900_StandIn
         }
 
         /// <summary>
-        /// configuration blocks back to the section 4 samples (start and RESET_DEFAULTS); the
+        /// configuration blocks back to the starting state (start and RESET_DEFAULTS); the
         /// information page, clock and service database are kept
         /// </summary>
         void SetConfigurationDefaults()
@@ -388,7 +387,7 @@ namespace I900_StandIn
                     PoweredOff = true;
                     break;
 
-                // debug and engineering (section 2.9)
+                // debug and engineering
                 case DEBUG_ON:
                     StartDebugStream();
                     break;
@@ -508,7 +507,7 @@ namespace I900_StandIn
 
         static string Join(char separator, params string[] fields)
         {
-            // every reply ends with the separator (instrument-protocol.md 2.10)
+            // every reply ends with the separator
             return string.Join(separator.ToString(), fields) + separator;
         }
 

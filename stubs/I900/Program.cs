@@ -1,10 +1,9 @@
 // Stand-in for the I-900 instrument, for running Support-900 on a machine without one.
 //
 // It makes a socat pseudo-terminal pair, <port> for the program and <port>.device for itself,
-// and answers the program's frames over it from a simulated instrument state
-// (shared/design/instrument-protocol.md). The host stand-ins in stubs/Host show the instrument as
-// plugged in while <port> exists. SHUTDOWN powers it off: socat ends, <port> disappears and the
-// stand-in exits.
+// and answers the program's frames over it from a simulated instrument state. The host
+// stand-ins in stubs/Host show the instrument as plugged in while <port> exists. SHUTDOWN powers
+// it off: socat ends, <port> disappears and the stand-in exits.
 //
 //   mono I900.exe [port] [--taiwan] [--empty-db] [--silent] [--silent-from=NAME] [--split] [--flags=TEXT]
 //

@@ -36,7 +36,7 @@ namespace I900_StandIn
         public const int MAX_PAYLOAD = 254;
 
         /// <summary>
-        /// the program needs this gap between two frames (instrument-protocol.md 2.5)
+        /// the program needs this gap between two frames
         /// </summary>
         const int FRAME_GAP_MS = 100;
 
