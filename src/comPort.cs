@@ -245,14 +245,14 @@ namespace Support_900
             uint i;
 
             uint index = 0;
-            outBuffer[index++] = 0xfc; // start character
+            outBuffer[index++] = START_CHAR; // start character
             // Command and length are sent high byte first, so 0x0105 goes out as 0x01 then 0x05.
             outBuffer[index++] = (byte)(cmd / 256);
             outBuffer[index++] = (byte)(cmd % 256);
-            outBuffer[index++] = 0xff; // packet length delimiter character
+            outBuffer[index++] = LENGTH_DELIMITER; // packet length delimiter character
             outBuffer[index++] = (byte)(len / 256);
             outBuffer[index++] = (byte)(len % 256);
-            outBuffer[index++] = 0xfd; // data start character
+            outBuffer[index++] = DATA_DELIMITER; // data start character
                                        //copy in the data from the buffer
             if (len != 0)
             {
@@ -268,7 +268,7 @@ namespace Support_900
                     }
                 }
             }
-            outBuffer[index++] = 0xfd; // data end character
+            outBuffer[index++] = DATA_DELIMITER; // data end character
 
             // The checksum covers everything after the start character up to and including the
             // data end character; for a two-byte payload that is 2 command + 1 + 2 length + 1 + 2
@@ -284,7 +284,7 @@ namespace Support_900
             outBuffer[index++] = crcString[2];
             outBuffer[index++] = crcString[3];
             outBuffer[index++] = crcString[4];
-            outBuffer[index++] = 0xfe; // end character
+            outBuffer[index++] = END_CHAR; // end character
 
             try
             {
@@ -491,7 +491,7 @@ namespace Support_900
                     // Delimiter bytes switch state before the switch below runs, except inside the
                     // length and within the payload length it gives, where 0xFC to 0xFF are content.
                     bool content = state == 6 || state == 7 || (state == 10 && dataCount < commandBuffer.length);
-                    if (ch == 252 && !content)  // start of packet
+                    if (ch == START_CHAR && !content)  // start of packet
                     {
                         if (_vcpDebug)
                         {
@@ -500,7 +500,7 @@ namespace Support_900
 
                         state = 2;
                     }
-                    else if (ch == 255 && !content)
+                    else if (ch == LENGTH_DELIMITER && !content)
                     {
                         storePacketByte(ch);
 
@@ -511,7 +511,7 @@ namespace Support_900
 
                         state = 6;
                     }
-                    else if (ch == 253 && !content)
+                    else if (ch == DATA_DELIMITER && !content)
                     {
                         if (_vcpDebug)
                         {
@@ -535,7 +535,7 @@ namespace Support_900
                     }
                     else
                     {
-                        if (ch == 254 && !content)
+                        if (ch == END_CHAR && !content)
                         {
                             // The receive side checksums from buffer index 0 because the start
                             // character is never stored, matching the sender's range that starts
@@ -627,7 +627,7 @@ namespace Support_900
 
                             case 10:  // data
                                 // Payload bytes beyond 255 are discarded without error.
-                                if (dataCount < 255)
+                                if (dataCount < COMMAND_DATA_LEN)
                                 {
                                     commandBuffer.data[dataCount++] = ch;
                                     storePacketByte(ch);
