@@ -312,11 +312,11 @@ namespace Support_900
             string wmipath = @"\\.\root\cimv2";
             string wmiquery = "SELECT * FROM Win32_SerialPort";
 
-            ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(wmipath, wmiquery);
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher(wmipath, wmiquery);
             id = null;
 
-            ManagementObjectCollection searcher2 = searcher1.Get();
-            foreach (ManagementObject wmi_HD in searcher2)
+            ManagementObjectCollection serialPorts = searcher.Get();
+            foreach (ManagementObject wmi_HD in serialPorts)
             {
                 // PNPDeviceID is expected to hold the VID after the first underscore and the PID
                 // after the last; an ID without underscores starting at index 0 reads its first
@@ -355,8 +355,8 @@ namespace Support_900
                     debugTextToParent(wmi_HD["Description"].ToString());
                 }
             }
-            searcher2.Dispose();
-            searcher1.Dispose();
+            serialPorts.Dispose();
+            searcher.Dispose();
             try
             {
                 // Touching RtsEnable on the shared port object is used as a probe; if it throws,
@@ -433,7 +433,7 @@ namespace Support_900
         // Checksum digits kept across DataReceived events, so a packet split between two events
         // still parses; the index restarts when the checksum field opens.
         static byte[] crcString = new byte[6];
-        static int idx2 = 0;
+        static int crcIdx = 0;
 
         void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -530,7 +530,7 @@ namespace Support_900
                         else
                         {
                             state = 14;
-                            idx2 = 0;
+                            crcIdx = 0;
                         }
                     }
                     else
@@ -635,22 +635,22 @@ namespace Support_900
                                 break;
 
                             case 14:
-                                if (idx2 <= 4)
+                                if (crcIdx <= 4)
                                 {
                                     try
                                     {
-                                        crcString[idx2] = ch;
+                                        crcString[crcIdx] = ch;
                                     }
                                     catch
                                     {
-                                        idx2 = 0;
+                                        crcIdx = 0;
                                     }
-                                    idx2++;
+                                    crcIdx++;
                                     // After five digits one trailing zero is written; the array
                                     // has six slots for that reason.
-                                    if (idx2 == 5)
+                                    if (crcIdx == 5)
                                     {
-                                        crcString[idx2] = 0;
+                                        crcString[crcIdx] = 0;
                                         state = 0;
                                     }
                                 }
