@@ -170,8 +170,6 @@ namespace Support_900
         private bool _showInstalledDrivers;
         private bool _vcpDebug;
 
-        string hexValue;
-
         public comPort()
         {
             _showInstalledDrivers = false;
@@ -291,7 +289,7 @@ namespace Support_900
                 if (ComPort.IsOpen)
                 {
                     ComPort.Write(outBuffer, 0, (int)index);
-                    Logger.Log("--> " + Logger.bArrayToHexString(outBuffer, (uint)index, '-'));
+                    Logger.Log("--> " + Logger.bArrayToHexString(outBuffer, index, '-'));
                     return true;
                 }
             }
@@ -473,13 +471,12 @@ namespace Support_900
                     {
                         if (ch >= 0xfc)
                         {
-                            hexValue = Convert.ToInt16(ch).ToString("X");
-                            debugTextToParent("[" + hexValue + "]");
+                            debugTextToParent("[" + ch.ToString("X") + "]");
                         }
 
                         else if (ch < 32)
                         {
-                            debugTextToParent("(" + Convert.ToString(Convert.ToInt16(ch)) + ")");
+                            debugTextToParent("(" + Convert.ToString(ch) + ")");
                         }
 
                         else
