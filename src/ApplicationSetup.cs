@@ -392,8 +392,8 @@ namespace Support_900
         /// <summary>
         /// Both start at 50 slots, and until a setter replaces them every title is null.
         /// </summary>
-        private int[] _databaseIndexes = new int[50];
-        private string[] _databaseTitles = new string[50];
+        private int[] _databaseIndexes = new int[Constants.maxDatabaseTitles];
+        private string[] _databaseTitles = new string[Constants.maxDatabaseTitles];
 
         private int _options;
         private string _ftpHost;
