@@ -134,7 +134,7 @@ namespace Support_900
 		/// Three create calls fill the three table rows, and the names must match the lookups in
 		/// Ok_Click.
 		/// </summary>
-		public void SerialNumberEntry_Shown(object sender, EventArgs e)
+		public void DepartmentNameEntry_Shown(object sender, EventArgs e)
 		{
 			if (_option == 1)  //Stock/Station/Operator
 			{
@@ -274,7 +274,7 @@ namespace Support_900
 			this.Name = "DepartmentNameEntry";
 			this.StartPosition = FormStartPosition.CenterParent;
 			this.Text = "Department Name Entry";
-			this.Shown += new EventHandler(this.SerialNumberEntry_Shown);
+			this.Shown += new EventHandler(this.DepartmentNameEntry_Shown);
 			this.groupBox1.ResumeLayout(false);
 			this.panel1.ResumeLayout(false);
 			this.ResumeLayout(false);
