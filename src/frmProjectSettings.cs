@@ -161,7 +161,6 @@ namespace Support_900
 
         private void ComPortCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ApplicationSetup aSetup = new ApplicationSetup();
             comPort = Convert.ToString(ComPortCombo.SelectedItem);
 
         }
