@@ -227,7 +227,7 @@ namespace Support_900
             // The same numeric argument must be passed to StringDecode here and to StringEncode in
             // txtPassword_TextChanged and btnPasswordSettings_Click, or stored passwords will not
             // round-trip.
-            txtPassword.Text = Encode.Fn.StringDecode(ftpEncodedPassword, 1215707462);
+            txtPassword.Text = Encode.Fn.StringDecode(ftpEncodedPassword, Constants.APPLICATION_KEY);
             chkFtpEnableUpload.Checked = ftpEnableUpload;
 
             // The FTP controls start disabled in the designer. Setting Checked raises
@@ -320,7 +320,7 @@ namespace Support_900
         /// </summary>
         private void txtPassword_TextChanged(object sender, EventArgs e)
         {
-            ftpEncodedPassword = Encode.Fn.StringEncode(txtPassword.Text, 1215707462);
+            ftpEncodedPassword = Encode.Fn.StringEncode(txtPassword.Text, Constants.APPLICATION_KEY);
         }
 
         private void chkDisaplyDatabase_CheckedChanged(object sender, EventArgs e)
@@ -405,7 +405,7 @@ namespace Support_900
         {
             // The password dialog is given the decoded settings password and the current enabled
             // state.
-            frmPasswordSettings dlg = new frmPasswordSettings(_settingsPasswordEnabled, Encode.Fn.StringDecode(settingsEncodedPassword, 1215707462));
+            frmPasswordSettings dlg = new frmPasswordSettings(_settingsPasswordEnabled, Encode.Fn.StringDecode(settingsEncodedPassword, Constants.APPLICATION_KEY));
 
             dlg.StartPosition = FormStartPosition.CenterParent;
             dlg.ShowDialog(); 
@@ -414,7 +414,7 @@ namespace Support_900
                 _settingsPasswordEnabled = dlg.passwordEnabled();
                 // When protection is disabled, an encoded empty string is stored, so the earlier
                 // password is discarded.
-                settingsEncodedPassword = Encode.Fn.StringEncode((dlg.passwordEnabled()) ? (dlg.password()) : (""), 1215707462);
+                settingsEncodedPassword = Encode.Fn.StringEncode((dlg.passwordEnabled()) ? (dlg.password()) : (""), Constants.APPLICATION_KEY);
 
                 update_password_status();
             }
