@@ -126,11 +126,7 @@ namespace Support_900
 
         private string getDBTitle(int index)
         {
-            String title;
-
-            title = gSettings.DatabaseTitles[index];
-
-            return title;
+            return gSettings.DatabaseTitles[index];
         }
 
         /// <summary>
@@ -676,7 +672,7 @@ namespace Support_900
             {
                 // Centres the message box on this form.
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                DialogResult dr = MessageBox.Show("Is this file open in another application - such as Excel ?", "File error", MessageBoxButtons.OK);
+                MessageBox.Show("Is this file open in another application - such as Excel ?", "File error", MessageBoxButtons.OK);
             }
         }
 
