@@ -519,7 +519,7 @@ namespace Support_900
                     // Only the first 50 grid columns are filled. DatabaseIndexes maps each column
                     // position to a getDBData field index, so a column set of any order can be
                     // shown.
-                    if (i < 50)
+                    if (i < Constants.maxDatabaseTitles)
                     {
                         row.Cells[i].Value = getDBData(gSettings.DatabaseIndexes[i]);
                     }
