@@ -630,28 +630,28 @@ namespace Support_900
 
         public void writeSDGridToFile(StreamWriter file, bool overWrite)
         {
-            StringBuilder headerFields = new StringBuilder();
+            StringBuilder csvText = new StringBuilder();
 
             if (overWrite)
             {
                 for(int i = 0; i < this.ServiceDatabaseGV.Columns.Count; i++)
-                    headerFields.Append(this.ServiceDatabaseGV.Columns[i].HeaderText + ",");
+                    csvText.Append(this.ServiceDatabaseGV.Columns[i].HeaderText + ",");
                 
-                headerFields.Append("\r\n");
+                csvText.Append("\r\n");
             }
 
             for (int i = 0; i < this.ServiceDatabaseGV.Rows.Count; i++)
             {
                 for (int j = 0; j < this.ServiceDatabaseGV.Columns.Count; j++)
-                    headerFields.Append(this.ServiceDatabaseGV.Rows[i].Cells[j].FormattedValue.ToString() + ",");
+                    csvText.Append(this.ServiceDatabaseGV.Rows[i].Cells[j].FormattedValue.ToString() + ",");
                 
-                headerFields.Append("\r\n");
+                csvText.Append("\r\n");
             }
 
             // Drops the final "\r\n" so that WriteLine's own line terminator ends the text, and
             // the file gets exactly one line break after the last row.
-            headerFields.Remove(headerFields.Length - 2, 2);
-           file.WriteLine(headerFields); ;
+            csvText.Remove(csvText.Length - 2, 2);
+           file.WriteLine(csvText); ;
         }
 
         private void saveSDBDialog_FileOk(object sender, CancelEventArgs e)
