@@ -291,32 +291,32 @@ namespace Support_900
 
         private void chkSimpleConfiguration_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkSimpleConfiguration.Checked,1);
+            option_adjust(chkSimpleConfiguration.Checked,Constants.OPT_SIMPLE);
         }
 
         private void chkBands_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkBands.Checked,2);
+            option_adjust(chkBands.Checked,Constants.OPT_BANDS);
         }
 
         private void chkAdvancedSetup_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkAdvancedSetup.Checked,4);
+            option_adjust(chkAdvancedSetup.Checked,Constants.OPT_ADVANCED);
         }
 
         private void chkEngineeringTools_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkEngineeringTools.Checked,8);
+            option_adjust(chkEngineeringTools.Checked,Constants.OPT_ENGINEERING);
         }
 
         private void chkTimeDate_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkTimeDate.Checked,16);
+            option_adjust(chkTimeDate.Checked,Constants.OPT_TIME);
         }
 
         private void chkFeatures_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            option_adjust(chkFeatures.Checked,32);
+            option_adjust(chkFeatures.Checked,Constants.OPT_FEATURES);
         }
 
         /// <summary>
@@ -379,12 +379,12 @@ namespace Support_900
         {
             if (mOpener != null)
             {
-                setCheckbox(chkSimpleConfiguration, options, 1);
-                setCheckbox(chkBands, options, 2);
-                setCheckbox(chkAdvancedSetup, options, 4);
-                setCheckbox(chkEngineeringTools, options, 8);
-                setCheckbox(chkTimeDate, options, 16);
-                setCheckbox(chkFeatures, options, 32);
+                setCheckbox(chkSimpleConfiguration, options, Constants.OPT_SIMPLE);
+                setCheckbox(chkBands, options, Constants.OPT_BANDS);
+                setCheckbox(chkAdvancedSetup, options, Constants.OPT_ADVANCED);
+                setCheckbox(chkEngineeringTools, options, Constants.OPT_ENGINEERING);
+                setCheckbox(chkTimeDate, options, Constants.OPT_TIME);
+                setCheckbox(chkFeatures, options, Constants.OPT_FEATURES);
                 Rebuild();
             }
         }
