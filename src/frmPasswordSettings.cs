@@ -305,12 +305,12 @@ namespace Support_900
         }
 
         /// <summary>
-        /// Key value 13 is Enter; focus moves to the confirm box, which runs the Leave handler and
-        /// updates the prompt.
+        /// Enter moves focus to the confirm box, which runs the Leave handler and updates the
+        /// prompt.
         /// </summary>
         private void txtEnterPassword_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txtConfirmPassword.Focus();
             }
@@ -321,7 +321,7 @@ namespace Support_900
         /// </summary>
         private void txtConfirmPassword_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txtEnterPassword.Focus();
             }
