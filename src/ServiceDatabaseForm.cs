@@ -126,11 +126,7 @@ namespace Support_900
 
         private string getDBTitle(int index)
         {
-            String title;
-
-            title = gSettings.DatabaseTitles[index];
-
-            return title;
+            return gSettings.DatabaseTitles[index];
         }
 
         /// <summary>
@@ -523,7 +519,7 @@ namespace Support_900
                     // Only the first 50 grid columns are filled. DatabaseIndexes maps each column
                     // position to a getDBData field index, so a column set of any order can be
                     // shown.
-                    if (i < 50)
+                    if (i < Constants.maxDatabaseTitles)
                     {
                         row.Cells[i].Value = getDBData(gSettings.DatabaseIndexes[i]);
                     }
@@ -634,28 +630,28 @@ namespace Support_900
 
         public void writeSDGridToFile(StreamWriter file, bool overWrite)
         {
-            StringBuilder headerFields = new StringBuilder();
+            StringBuilder csvText = new StringBuilder();
 
             if (overWrite)
             {
                 for(int i = 0; i < this.ServiceDatabaseGV.Columns.Count; i++)
-                    headerFields.Append(this.ServiceDatabaseGV.Columns[i].HeaderText + ",");
+                    csvText.Append(this.ServiceDatabaseGV.Columns[i].HeaderText + ",");
                 
-                headerFields.Append("\r\n");
+                csvText.Append("\r\n");
             }
 
             for (int i = 0; i < this.ServiceDatabaseGV.Rows.Count; i++)
             {
                 for (int j = 0; j < this.ServiceDatabaseGV.Columns.Count; j++)
-                    headerFields.Append(this.ServiceDatabaseGV.Rows[i].Cells[j].FormattedValue.ToString() + ",");
+                    csvText.Append(this.ServiceDatabaseGV.Rows[i].Cells[j].FormattedValue.ToString() + ",");
                 
-                headerFields.Append("\r\n");
+                csvText.Append("\r\n");
             }
 
             // Drops the final "\r\n" so that WriteLine's own line terminator ends the text, and
             // the file gets exactly one line break after the last row.
-            headerFields.Remove(headerFields.Length - 2, 2);
-           file.WriteLine(headerFields); ;
+            csvText.Remove(csvText.Length - 2, 2);
+           file.WriteLine(csvText); ;
         }
 
         private void saveSDBDialog_FileOk(object sender, CancelEventArgs e)
@@ -676,7 +672,7 @@ namespace Support_900
             {
                 // Centres the message box on this form.
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                DialogResult dr = MessageBox.Show("Is this file open in another application - such as Excel ?", "File error", MessageBoxButtons.OK);
+                MessageBox.Show("Is this file open in another application - such as Excel ?", "File error", MessageBoxButtons.OK);
             }
         }
 
