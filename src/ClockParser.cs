@@ -74,12 +74,12 @@ namespace Support_900
                 //Date,Month,Year,Hours,Minutes,Seconds
                 string[] words = parameterList.Split(',');
                 // Get values from resulting string array
-                DateRTC = words[(int)0];
-                MonthRTC = words[(int)1];
-                YearRTC = words[(int)2];
-                HoursRTC = words[(int)3];
-                MinutesRTC = words[(int)4];
-                SecondsRTC = words[(int)5];
+                DateRTC = words[(int)clock_incoming.RTC_DATE];
+                MonthRTC = words[(int)clock_incoming.RTC_MONTH];
+                YearRTC = words[(int)clock_incoming.RTC_YEAR];
+                HoursRTC = words[(int)clock_incoming.RTC_HOURS];
+                MinutesRTC = words[(int)clock_incoming.RTC_MINUTES];
+                SecondsRTC = words[(int)clock_incoming.RTC_SECONDS];
 
             }
             catch
