@@ -115,98 +115,98 @@ namespace Support_900
         public string TzOffsetFromUtcHours
         {
             get { return _tzUtcOffsetHours; }
-            set { arrayItemOutgoing[0].itemString = value;
+            set { arrayItemOutgoing[(int)timezone_item.TZ_OFFSET_FROM_UTC_HOURS].itemString = value;
                   _tzUtcOffsetHours = value;}
         }
         
         public string TzOffsetFromUtcMinutes
         {
             get { return _tzUtcOffsetMinutes; }
-            set { arrayItemOutgoing[1].itemString = value;
+            set { arrayItemOutgoing[(int)timezone_item.TZ_OFFSET_FROM_UTC_MINUTES].itemString = value;
                   _tzUtcOffsetMinutes = value; }
         }
         public string TzFlags
         {
             get { return _tzFlags;}
-            set { arrayItemOutgoing[2].itemString = value; _tzFlags = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_FLAGS].itemString = value; _tzFlags = value; }
         }
 
         public string TzDstOffsetMinutes
         {
             get { return _tzDstOffsetMinutes; }
-            set { arrayItemOutgoing[3].itemString = value; _tzDstOffsetMinutes = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_OFFSET_MINUTES].itemString = value; _tzDstOffsetMinutes = value; }
         }
 
         public string TzDstStartTodHours
         {
             get { return _tzDstStartTodHours; }
-            set { arrayItemOutgoing[4].itemString = value; _tzDstStartTodHours = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_TOD_HOURS].itemString = value; _tzDstStartTodHours = value; }
         }
 
         public string TzDstStartTodMinutes
         {
             get { return _tzDstStartTodMinutes; }
-            set { arrayItemOutgoing[5].itemString = value; _tzDstStartTodMinutes = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_TOD_MINUTES].itemString = value; _tzDstStartTodMinutes = value; }
         }
 
         public string TzDstStartMonth
         {
             get { return _tzDstStartMonth; }
-            set { arrayItemOutgoing[6].itemString = value; _tzDstStartMonth = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_MONTH].itemString = value; _tzDstStartMonth = value; }
         }
 
         public string TzDstStartWeekOfMonth
         {
             get { return _tzDstStartWeekOfMonth; }
-            set { arrayItemOutgoing[7].itemString = value; _tzDstStartWeekOfMonth = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_WEEK_OF_MONTH].itemString = value; _tzDstStartWeekOfMonth = value; }
         }
 
         public string TzDstStartDayOfWeek
         {
             get { return _tzDstStartDayOfWeek; }
-            set { arrayItemOutgoing[8].itemString = value; _tzDstStartDayOfWeek = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_DAY_OF_WEEK].itemString = value; _tzDstStartDayOfWeek = value; }
         }
 
         public string TzDstStartNumericalDay
         {
             get { return _tzDstStartNumericalDay; }
-            set { arrayItemOutgoing[9].itemString = value; _tzDstStartNumericalDay = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_START_NUMERICAL_DAY].itemString = value; _tzDstStartNumericalDay = value; }
         }
 
         public string TzDstEndTodHours
         {
             get { return _tzDstEndTodHours; }
-            set { arrayItemOutgoing[10].itemString = value; _tzDstEndTodHours = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_TOD_HOURS].itemString = value; _tzDstEndTodHours = value; }
         }
 
         public string TzDstEndTodMinutes
         {
             get { return _tzDstEndTodMinutes; }
-            set { arrayItemOutgoing[11].itemString = value; _tzDstEndTodMinutes = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_TOD_MINUTES].itemString = value; _tzDstEndTodMinutes = value; }
         }
 
         public string TzDstEndMonth
         {
             get { return _tzDstEndMonth; }
-            set { arrayItemOutgoing[12].itemString = value; _tzDstEndMonth = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_MONTH].itemString = value; _tzDstEndMonth = value; }
         }
 
         public string TzDstEndWeekOfMonth
         {
             get { return _tzDstEndWeekOfMonth; }
-            set { arrayItemOutgoing[13].itemString = value; _tzDstEndWeekOfMonth = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_WEEK_OF_MONTH].itemString = value; _tzDstEndWeekOfMonth = value; }
         }
 
         public string TzDstEndDayOfWeek
         {
             get { return _tzDstEndDayOfWeek; }
-            set { arrayItemOutgoing[14].itemString = value; _tzDstEndDayOfWeek = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_DAY_OF_WEEK].itemString = value; _tzDstEndDayOfWeek = value; }
         }
 
         public string TzDstEndNumericalDay
         {
             get { return _tzDstEndNumericalDay; }
-            set { arrayItemOutgoing[15].itemString = value; _tzDstEndNumericalDay = value; }
+            set { arrayItemOutgoing[(int)timezone_item.TZ_DST_END_NUMERICAL_DAY].itemString = value; _tzDstEndNumericalDay = value; }
         }
 
         public string TzDstStandardIdentifier
@@ -224,7 +224,7 @@ namespace Support_900
                 {
                     _tzDstStandardIdentifier = value;
                    }
-                arrayItemOutgoing[16].itemString = _tzDstStandardIdentifier; 
+                arrayItemOutgoing[(int)timezone_item.TZ_DST_STANDARD_IDENTIFIER_STR].itemString = _tzDstStandardIdentifier; 
             }
         }
 
@@ -254,15 +254,15 @@ namespace Support_900
                 string[] incStrings = strInFile.Split(',');
                 // Each setter also copies its value into arrayItemOutgoing, so parsing directly
                 // prepares the next PrepareStreamOut call.
-                TzOffsetFromUtcHours = incStrings[0];
-                TzOffsetFromUtcMinutes = incStrings[1];
-                TzFlags = incStrings[2];
-                TzDstOffsetMinutes = incStrings[3];
-                TzDstStartTodHours = incStrings[4];
-                TzDstStartTodMinutes = incStrings[5];
-                TzDstStartMonth = incStrings[6];
-                TzDstStartWeekOfMonth = incStrings[7];
-                TzDstStartDayOfWeek = incStrings[8];
+                TzOffsetFromUtcHours = incStrings[(int)timezone_incoming.TZ_OFFSET_FROM_UTC_HOURS];
+                TzOffsetFromUtcMinutes = incStrings[(int)timezone_incoming.TZ_OFFSET_FROM_UTC_MINUTES];
+                TzFlags = incStrings[(int)timezone_incoming.TZ_FLAGS];
+                TzDstOffsetMinutes = incStrings[(int)timezone_incoming.TZ_DST_OFFSET_MINUTES];
+                TzDstStartTodHours = incStrings[(int)timezone_incoming.TZ_DST_START_TOD_HOURS];
+                TzDstStartTodMinutes = incStrings[(int)timezone_incoming.TZ_DST_START_TOD_MINUTES];
+                TzDstStartMonth = incStrings[(int)timezone_incoming.TZ_DST_START_MONTH];
+                TzDstStartWeekOfMonth = incStrings[(int)timezone_incoming.TZ_DST_START_WEEK_OF_MONTH];
+                TzDstStartDayOfWeek = incStrings[(int)timezone_incoming.TZ_DST_START_DAY_OF_WEEK];
 
                 //Compensate for the fact some software & OS's use weeks 0..6 & other use 1..7
                 if (TzDstStartDayOfWeek == "7")
@@ -270,12 +270,12 @@ namespace Support_900
                     TzDstStartDayOfWeek = "0";
                 }
 
-                TzDstStartNumericalDay = incStrings[9];
-                TzDstEndTodHours = incStrings[10];
-                TzDstEndTodMinutes = incStrings[11];
-                TzDstEndMonth = incStrings[12];
-                TzDstEndWeekOfMonth = incStrings[13];
-                TzDstEndDayOfWeek = incStrings[14];
+                TzDstStartNumericalDay = incStrings[(int)timezone_incoming.TZ_DST_START_NUMERICAL_DAY];
+                TzDstEndTodHours = incStrings[(int)timezone_incoming.TZ_DST_END_TOD_HOURS];
+                TzDstEndTodMinutes = incStrings[(int)timezone_incoming.TZ_DST_END_TOD_MINUTES];
+                TzDstEndMonth = incStrings[(int)timezone_incoming.TZ_DST_END_MONTH];
+                TzDstEndWeekOfMonth = incStrings[(int)timezone_incoming.TZ_DST_END_WEEK_OF_MONTH];
+                TzDstEndDayOfWeek = incStrings[(int)timezone_incoming.TZ_DST_END_DAY_OF_WEEK];
 
                 //Compensate for the fact some software & OS's use weeks 0..6 & other use 1..7
                 if (TzDstEndDayOfWeek == "7")
@@ -283,10 +283,10 @@ namespace Support_900
                     TzDstEndDayOfWeek = "0";
                 }
 
-                TzDstEndNumericalDay = incStrings[15];
+                TzDstEndNumericalDay = incStrings[(int)timezone_incoming.TZ_DST_END_NUMERICAL_DAY];
                 // Trailing text after the last comma, such as a terminator byte, stays part of
                 // this field.
-                TzDstStandardIdentifier = incStrings[16];
+                TzDstStandardIdentifier = incStrings[(int)timezone_incoming.TZ_DST_STANDARD_IDENTIFIER_STR];
             }
             catch
             {
