@@ -764,7 +764,7 @@ namespace Support_900
                 }
                 catch
                 {
-                    _enablePinStr += " err";
+                    _enablePinStr += Constants.errorParserMessage;
                 }
                 configParam[(int)(item.ENABLE_PIN)] = _enablePinStr;
                 configParam[(int)(item.CELL_CLEAR_LEVEL)] = _solinoidPushTime;

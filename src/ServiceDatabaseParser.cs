@@ -1346,7 +1346,7 @@ namespace Support_900
             catch
             {
                 _flagsByte = 0;
-                _flags += " err";
+                _flags += Constants.errorParserMessage;
             }
 
             try
@@ -1356,7 +1356,7 @@ namespace Support_900
             }
             catch
             {
-                _responseTime += " err";
+                _responseTime += Constants.errorParserMessage;
             }
 
             try
@@ -1365,7 +1365,7 @@ namespace Support_900
             }
             catch
             {
-                _temperature += " err";
+                _temperature += Constants.errorParserMessage;
             }
 
             try
@@ -1375,7 +1375,7 @@ namespace Support_900
             }
             catch
             {
-                _sampleDuration += " err";
+                _sampleDuration += Constants.errorParserMessage;
             }
 
             try
@@ -1384,7 +1384,7 @@ namespace Support_900
             }
             catch
             {
-                _sampleVolume += " err";
+                _sampleVolume += Constants.errorParserMessage;
             }
 
             try
@@ -1393,7 +1393,7 @@ namespace Support_900
             }
             catch
             {
-                _timeToPeak += " err";
+                _timeToPeak += Constants.errorParserMessage;
             }
 
             try
@@ -1403,7 +1403,7 @@ namespace Support_900
             }
             catch
             {
-                _batteryVoltage += " err";
+                _batteryVoltage += Constants.errorParserMessage;
             }
 
             try
@@ -1417,7 +1417,7 @@ namespace Support_900
             }
             catch
             {
-                _serialNumber += " err";
+                _serialNumber += Constants.errorParserMessage;
             }
 
             bool successTry;
