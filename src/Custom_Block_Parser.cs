@@ -140,11 +140,11 @@ namespace Support_900
             byte[] temp = new byte[20];
 
             int Idx = temp.Length;
-            int itr_6 = 6;
-            int itr_3  = 3;
+            int itr_y = 6;
+            int itr_M  = 3;
             // Slot start offsets in temp: day 0, month 3, year 6, hour 11, minute 14, second 17.
             // The bytes between these slots remain commas.
-            int itr_not    = 0;
+            int itr_d    = 0;
             // Timestring = dd/MM/yyyy HH:mm:ss
             int itr_H = 11;
             int itr_m = 14;
@@ -163,13 +163,13 @@ namespace Support_900
                 switch (format[byte_idx])
                 {
                     case 'y':
-                        temp[itr_6++] = (byte)Timestring[byte_idx];
+                        temp[itr_y++] = (byte)Timestring[byte_idx];
                         break;
                     case 'M':
-                        temp[itr_3++] = (byte)Timestring[byte_idx];
+                        temp[itr_M++] = (byte)Timestring[byte_idx];
                         break;
                     case 'd':
-                        temp[itr_not++] = (byte)Timestring[byte_idx];
+                        temp[itr_d++] = (byte)Timestring[byte_idx];
                         break;
                     case 'H':
                         temp[itr_H++] = (byte)Timestring[byte_idx];
