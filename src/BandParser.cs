@@ -981,7 +981,7 @@ namespace Support_900
         {
             // Size matches item.END_MARKER (52), one slot per field. Slots 48 to 51 are filled out
             // of order below.
-            string[] buffer = new string[52];
+            string[] buffer = new string[(int)item.END_MARKER];
             string portstr;
             int i = 0;
             StringBuilder returnstring = new StringBuilder();

@@ -161,7 +161,7 @@ namespace Support_900
         /// </summary>
         public bool SDBMPPrepareStreamOut(uint recordTag)
         {
-            string[] arrayTostringOut = new string[1];
+            string[] arrayTostringOut = new string[(int)outgoingItem.END_MARKER];
             string stringOut;
             int i;
 
