@@ -724,7 +724,7 @@ namespace Support_900
 
             float f = Convert.ToSingle(value);
 
-            i = (float)(f / Scale);
+            i = f / Scale;
 
             return Convert.ToString(i);
         }
@@ -827,47 +827,47 @@ namespace Support_900
             {
                 case "0": //CM_H2O
 
-                    i = (float)f;
+                    i = f;
 
                     break;
                 case "1": //POLYBOX_K
 
-                    i = (float)(f / 100);
+                    i = f / 100;
 
                     break;
                 case "2": //COLUMN_MMHG
 
-                    i = (float)(f);
+                    i = f;
 
                     break;
                 case "3": //HPA_OR_MBAR
 
-                    i = (float)f;
+                    i = f;
 
                     break;
                 case "4": //LITRES_PER_SECOND
 
-                    i = (float)(f / 1000);
+                    i = f / 1000;
 
                     break;
                 case "5": //CUBIC_METERE_PER_SECOND
 
-                    i = (float)(f / 1000);
+                    i = f / 1000;
 
                     break;
                 case "6": //M_SQUARED_TIMES_10_3
 
-                    i = (float)(f / 100);
+                    i = f / 100;
 
                     break;
                 case "7": //M_SQUARED_TIMES_10_4
 
-                    i = (float)(f / 100);
+                    i = f / 100;
 
                     break;
                 case "8": //M_SQUARED_TIMES_10_5
 
-                    i = (float)(f / 100);
+                    i = f / 100;
 
                     break;
             }

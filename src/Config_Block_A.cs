@@ -564,7 +564,7 @@ namespace Support_900
             float valueResult = 0;
             float valueSent = Convert.ToSingle(value);
 
-            valueResult = valueSent / (float)Scale;
+            valueResult = valueSent / Scale;
 
             return Convert.ToString(valueResult);
         }
@@ -622,15 +622,15 @@ namespace Support_900
 
             switch (_units)
             {
-                case "0": valueResult = (float)valueSent; break;
-                case "1": valueResult = (float)(valueSent / 100); break;
-                case "2": valueResult = (float)valueSent; break;
-                case "3": valueResult = (float)valueSent; break;
-                case "4": valueResult = (float)(valueSent / 1000); break;
-                case "5": valueResult = (float)(valueSent / 1000); break;
-                case "6": valueResult = (float)(valueSent / 100); break;
-                case "7": valueResult = (float)(valueSent / 100); break;
-                case "8": valueResult = (float)(valueSent / 100); break;
+                case "0": valueResult = valueSent; break;
+                case "1": valueResult = valueSent / 100; break;
+                case "2": valueResult = valueSent; break;
+                case "3": valueResult = valueSent; break;
+                case "4": valueResult = valueSent / 1000; break;
+                case "5": valueResult = valueSent / 1000; break;
+                case "6": valueResult = valueSent / 100; break;
+                case "7": valueResult = valueSent / 100; break;
+                case "8": valueResult = valueSent / 100; break;
             }
             return Convert.ToString(valueResult);
         }

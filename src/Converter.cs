@@ -85,41 +85,41 @@ namespace Support_900
             switch (_units)
             {
                 case (int)DataParsers.DataParserDry.Units.MG_M3: //mg
-                    returnValue = (float)(inVal / 10);
+                    returnValue = inVal / 10;
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.MG_M33: //microg
-                    returnValue = (float)(inVal / 1000);
+                    returnValue = inVal / 1000;
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.F_CM3: // f/cm3
-                    returnValue = (float)(inVal);
+                    returnValue = inVal;
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.PPM: //ppm
-                    returnValue = (float)(inVal / 10);
+                    returnValue = inVal / 10;
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.SOOT: //soot
-                    returnValue = (float)(inVal / 1E4f);
+                    returnValue = inVal / 1E4f;
                     break;
 
                 // Written as 10 * 1000 = 10000 to mirror the forward scale. For example, 123 gives
                 // 0.0123.
                 case (int)DataParsers.DataParserDry.Units.MG_M36: //mg/m
-                    returnValue = (float)(inVal / (10 * 1000));
+                    returnValue = inVal / (10 * 1000);
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.CM_PER_S: //cm/s
-                    returnValue = (float)(inVal / (1000));
+                    returnValue = inVal / (1000);
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.MM_PER_H: //mm/h
-                    returnValue = (float)(inVal / (1000));
+                    returnValue = inVal / (1000);
                     break;
 
                 case (int)DataParsers.DataParserDry.Units.MG_KG: //mg/kg
-                    returnValue = (float)(inVal / (1000));
+                    returnValue = inVal / (1000);
                     break;
             }
 

@@ -523,7 +523,7 @@ namespace Support_900
         {
             float returnValue = 0;
             float inVal = Convert.ToSingle(value);
-            returnValue = (float)(inVal / Scale);
+            returnValue = inVal / Scale;
             return Convert.ToString(returnValue);
         }
         /// <summary>

@@ -288,7 +288,7 @@ namespace Support_900
 
             float tempFloat = Convert.ToSingle(value);
 
-            ret = (float)(tempFloat / Scale);
+            ret = tempFloat / Scale;
 
             return Convert.ToString(ret);
         }
