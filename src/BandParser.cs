@@ -967,7 +967,7 @@ namespace Support_900
             }
             catch
             {
-                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Bands", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1,(MessageBoxOptions) 0);
+                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Bands", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
                 return false;
             }
             return true;
@@ -1076,7 +1076,7 @@ namespace Support_900
                 // text gives Length 301.
                 Array.Resize<byte>(ref streamOut, streamOut.Length + 1);
                 length = streamOut.Length;
-                streamOut[length - 1] = (byte)(0);
+                streamOut[length - 1] = 0;
 
             }
 
@@ -1110,7 +1110,7 @@ namespace Support_900
             // Length, so a stream prepared earlier is lost.
             Array.Resize<byte>(ref streamOut, streamOut.Length + 1);
             length = streamOut.Length;
-            streamOut[length - 1] = (byte)(0);
+            streamOut[length - 1] = 0;
 
             return streamOut;
         }

@@ -11,22 +11,22 @@ namespace Support_900
      * **/
     public class Custom_Block_Parser
     {
-        private const uint FLAGS_0 = (uint)0x00000001;
-        private const uint FLAGS_1 = (uint)0x00000002;
-        private const uint FLAGS_2 = (uint)0x00000004;
-        private const uint FLASG_3 = (uint)0x00000008;
-        private const uint FLAGS_4 = (uint)0x00000010;
-        private const uint FLAGS_5 = (uint)0x00000020;
-        private const uint FLAGS_6 = (uint)0x00000040;
-        private const uint FLAGS_7 = (uint)0x00000080;
-        private const uint FLAGS_8 = (uint)0x00000100;
-        private const uint FLAGS_9 = (uint)0x00000200;
-        private const uint FLAGS_10 = (uint)0x00000400;
-        private const uint FLAGS_11 = (uint)0x00000800;
-        private const uint FLAGS_12 = (uint)0x00001000;
-        private const uint FLAGS_13 = (uint)0x00002000;
-        private const uint FLAGS_14 = (uint)0x00004000;
-        private const uint FLAGS_15 = (uint)0x00008000;
+        private const uint FLAGS_0 = 0x00000001;
+        private const uint FLAGS_1 = 0x00000002;
+        private const uint FLAGS_2 = 0x00000004;
+        private const uint FLASG_3 = 0x00000008;
+        private const uint FLAGS_4 = 0x00000010;
+        private const uint FLAGS_5 = 0x00000020;
+        private const uint FLAGS_6 = 0x00000040;
+        private const uint FLAGS_7 = 0x00000080;
+        private const uint FLAGS_8 = 0x00000100;
+        private const uint FLAGS_9 = 0x00000200;
+        private const uint FLAGS_10 = 0x00000400;
+        private const uint FLAGS_11 = 0x00000800;
+        private const uint FLAGS_12 = 0x00001000;
+        private const uint FLAGS_13 = 0x00002000;
+        private const uint FLAGS_14 = 0x00004000;
+        private const uint FLAGS_15 = 0x00008000;
 
         private bool _sendCustomBlockWithConfig;
         private UInt32 _fixedDatabaseSize;
@@ -253,7 +253,7 @@ namespace Support_900
                 }
                 catch
                 {
-                    MessageBox.Show("Custom block - cannot be converted to a number\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0);
+                    MessageBox.Show("Custom block - cannot be converted to a number\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
                     return false;
                 }
 
@@ -263,7 +263,7 @@ namespace Support_900
 
                 // The outer catch covers a null array or a missing field index, for example a
                 // stream with fewer than 12 fields.
-                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0);
+                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
                 return false;
 
             }
@@ -336,7 +336,7 @@ namespace Support_900
 
             parameterList = Encoding.ASCII.GetString(processArray);
 
-            int index = (int)(parameter - in_item.IN_FIXED_DATABASE_SIZE);
+            int index = parameter - in_item.IN_FIXED_DATABASE_SIZE;
             string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             streamOut = Encoding.ASCII.GetBytes(words[index]);

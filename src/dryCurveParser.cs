@@ -463,7 +463,7 @@ namespace Support_900
             catch
             {
 
-                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0);
+                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
 
                 return false;
 
@@ -483,7 +483,7 @@ namespace Support_900
             // Read up to the zero terminator, so it and any padding stay out of the last field.
             parameterList = Encoding.ASCII.GetString(processArray).Split('\0')[0];
 
-            int index = (int)(parameter - item.CURVE_ACTIVE_0);
+            int index = parameter - item.CURVE_ACTIVE_0;
 
             string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.None);
 
