@@ -77,12 +77,12 @@ namespace Support_900
         /// The reverse of the high-resolution conversion. "25" mg/m3 gives "2.5". Any unit not
         /// listed returns "0".
         /// </summary>
-        public static string convertIntegerStrToFloatStrBasedOnUnits(string value, Int32 _units)
+        public static string convertIntegerStrToFloatStrBasedOnUnits(string value, Int32 units)
         {
             float returnValue = 0;
             float inVal = Convert.ToSingle(value);
 
-            switch (_units)
+            switch (units)
             {
                 case (int)DataParsers.DataParserDry.Units.MG_M3: //mg
                     returnValue = inVal / 10;
