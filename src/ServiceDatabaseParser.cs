@@ -279,7 +279,7 @@ namespace Support_900
 
 
         private string _serialNumber;
-        private string _currentTestNumber;
+        private string _lifeTimeTestNumber;
         private string _alcoholResult;
         private string _date;
         private string _time;
@@ -350,7 +350,7 @@ namespace Support_900
         {
             get
             {
-                return _currentTestNumber;
+                return _lifeTimeTestNumber;
             }
         }
 
@@ -1281,10 +1281,10 @@ namespace Support_900
                 String[] bleSplit = stringStream.Split(new Char[] { ',' }, StringSplitOptions.None);
 
                 _serialNumber = bleSplit[(int)item.SERIAL_NUMBER];
-                _currentTestNumber = bleSplit[(int)item.LIFE_TIME_TEST_NUMBER];
+                _lifeTimeTestNumber = bleSplit[(int)item.LIFE_TIME_TEST_NUMBER];
                 // Must run after the meta summary has been parsed; a test number that is not
                 // numeric throws and ends the parse with false.
-                _currentTestNumber = theSDBMetaParser.markupIfDeleted(_currentTestNumber);
+                _lifeTimeTestNumber = theSDBMetaParser.markupIfDeleted(_lifeTimeTestNumber);
 
                 _alcoholResult = bleSplit[(int)item.ALCOHOL_RESULT];
                 _time = bleSplit[(int)item.TIME];
