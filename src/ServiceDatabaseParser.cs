@@ -118,15 +118,15 @@ namespace Support_900
 
                 // RemoveEmptyEntries means an empty field between two commas shifts every later
                 // field down by one position.
-                String[] bleSplit = stringStream.Split(new Char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                String[] fields = stringStream.Split(new Char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                 // Only the fields are stored here; whether they are numbers is checked later by
                 // the getters, not by this method.
-                _oldestTag = bleSplit[(int)item.OLDEST_TAG];
-                _newestTag = bleSplit[(int)item.NEWEST_TAG];
-                _eraseTag = bleSplit[(int)item.ERASE_TAG];
-                _sizeOfRecord = bleSplit[(int)item.SIZE_OF_RECORD];
-                _currentTestNumber = bleSplit[(int)item.CURRENT_TEST_NUMBER];
+                _oldestTag = fields[(int)item.OLDEST_TAG];
+                _newestTag = fields[(int)item.NEWEST_TAG];
+                _eraseTag = fields[(int)item.ERASE_TAG];
+                _sizeOfRecord = fields[(int)item.SIZE_OF_RECORD];
+                _currentTestNumber = fields[(int)item.CURRENT_TEST_NUMBER];
             }
             catch
             {
@@ -1278,56 +1278,56 @@ namespace Support_900
             {
                 stringStream = processArray;
 
-                String[] bleSplit = stringStream.Split(new Char[] { ',' }, StringSplitOptions.None);
+                String[] fields = stringStream.Split(new Char[] { ',' }, StringSplitOptions.None);
 
-                _serialNumber = bleSplit[(int)item.SERIAL_NUMBER];
-                _lifeTimeTestNumber = bleSplit[(int)item.LIFE_TIME_TEST_NUMBER];
+                _serialNumber = fields[(int)item.SERIAL_NUMBER];
+                _lifeTimeTestNumber = fields[(int)item.LIFE_TIME_TEST_NUMBER];
                 // Must run after the meta summary has been parsed; a test number that is not
                 // numeric throws and ends the parse with false.
                 _lifeTimeTestNumber = theSDBMetaParser.markupIfDeleted(_lifeTimeTestNumber);
 
-                _alcoholResult = bleSplit[(int)item.ALCOHOL_RESULT];
-                _time = bleSplit[(int)item.TIME];
-                _date = bleSplit[(int)item.DATE];
-                _type = bleSplit[(int)item.TYPE];
-                _responseTime = bleSplit[(int)item.RESPONSE_TIME];
-                _timeToPeak = bleSplit[(int)item.TIME_TO_PEAK];
-                _peakOutput = bleSplit[(int)item.PEAK_OUTPUT];
-                _area = bleSplit[(int)item.AREA];
-                _fcOffsetUsed = bleSplit[(int)item.FC_OFFSET_USED];
-                _fcOffsetOnReady = bleSplit[(int)item.FC_OFFSET_ON_READY];
-                _sampleDuration = bleSplit[(int)item.SAMPLE_DURATION];
-                _sampleVolume = bleSplit[(int)item.SAMPLE_VOLUME];
-                _temperature = bleSplit[(int)item.TEMPERATURE];
-                _softwareVersionMajor = bleSplit[(int)item.SOFTWARE_VERSION_MAJOR];
-                _softwareVersionMid = bleSplit[(int)item.SOFTWARE_VERSION_MID];
-                _softwareVersionMinor = bleSplit[(int)item.SOFTWARE_VERSION_MINOR];
-                _cellNumberPrefix = bleSplit[(int)item.CELL_NUMBER_PREFIX];
-                _cellNumber = bleSplit[(int)item.CELL_NUMBER];
-                _batteryVoltage = bleSplit[(int)item.BATTERY_VOLTAGE];
-                _flags = bleSplit[(int)item.FLAGS];
-                _testNumberResttable = bleSplit[(int)item.TEST_NUMBER_RESETTABLE];
-                _gender = bleSplit[(int)item.GENDER];
-                _reasonCode = bleSplit[(int)item.REASON_CODE];
-                _latitude = bleSplit[(int)item.LATITUDE];
-                _longitude = bleSplit[(int)item.LONGITUDE];
-                _numberOfAttempts = bleSplit[(int)item.NUMBER_OF_ATTEMPS];
-                _barometricSensor = bleSplit[(int)item.BAROMETRIC_SENSOR];
-                _peakOutputHighGain = bleSplit[(int)item.PEAK_OUTPUT_HIGH_GAIN];
-                _areaHighGain = bleSplit[(int)item.AREA_HIGH_GAIN];
-                _fcOffsetUsedHighGain = bleSplit[(int)item.FC_OFFSET_USED_HIGH_GAIN];
-                _fcOffsetOnReadyHighGain = bleSplit[(int)item.FC_OFFSET_ON_READY_HIGH_GAIN];
-                _fcChannelUsed = bleSplit[(int)item.FC_CHANNEL_USED];
-                _peakFlowRate = bleSplit[(int)item.PEAK_FLOW_RATE];
-                _error = bleSplit[(int)item.ERROR];
-                _cfNumber = bleSplit[(int)item.CF_NUMBER];
-                _cf16BitCRC = bleSplit[(int)item.CF16BIT_CRC];
-                _units = bleSplit[(int)item.UNITS];
-                _bands = bleSplit[(int)item.BANDS];
-                _heaterTemperature = bleSplit[(int)item.HEATER_EMPERATURE];
-                _free_txt_1 = bleSplit[(int)item.FREE_TXT_1];
-                _free_txt_2 = bleSplit[(int)item.FREE_TXT_2];
-                _free_txt_3 = bleSplit[(int)item.FREE_TXT_3];
+                _alcoholResult = fields[(int)item.ALCOHOL_RESULT];
+                _time = fields[(int)item.TIME];
+                _date = fields[(int)item.DATE];
+                _type = fields[(int)item.TYPE];
+                _responseTime = fields[(int)item.RESPONSE_TIME];
+                _timeToPeak = fields[(int)item.TIME_TO_PEAK];
+                _peakOutput = fields[(int)item.PEAK_OUTPUT];
+                _area = fields[(int)item.AREA];
+                _fcOffsetUsed = fields[(int)item.FC_OFFSET_USED];
+                _fcOffsetOnReady = fields[(int)item.FC_OFFSET_ON_READY];
+                _sampleDuration = fields[(int)item.SAMPLE_DURATION];
+                _sampleVolume = fields[(int)item.SAMPLE_VOLUME];
+                _temperature = fields[(int)item.TEMPERATURE];
+                _softwareVersionMajor = fields[(int)item.SOFTWARE_VERSION_MAJOR];
+                _softwareVersionMid = fields[(int)item.SOFTWARE_VERSION_MID];
+                _softwareVersionMinor = fields[(int)item.SOFTWARE_VERSION_MINOR];
+                _cellNumberPrefix = fields[(int)item.CELL_NUMBER_PREFIX];
+                _cellNumber = fields[(int)item.CELL_NUMBER];
+                _batteryVoltage = fields[(int)item.BATTERY_VOLTAGE];
+                _flags = fields[(int)item.FLAGS];
+                _testNumberResttable = fields[(int)item.TEST_NUMBER_RESETTABLE];
+                _gender = fields[(int)item.GENDER];
+                _reasonCode = fields[(int)item.REASON_CODE];
+                _latitude = fields[(int)item.LATITUDE];
+                _longitude = fields[(int)item.LONGITUDE];
+                _numberOfAttempts = fields[(int)item.NUMBER_OF_ATTEMPS];
+                _barometricSensor = fields[(int)item.BAROMETRIC_SENSOR];
+                _peakOutputHighGain = fields[(int)item.PEAK_OUTPUT_HIGH_GAIN];
+                _areaHighGain = fields[(int)item.AREA_HIGH_GAIN];
+                _fcOffsetUsedHighGain = fields[(int)item.FC_OFFSET_USED_HIGH_GAIN];
+                _fcOffsetOnReadyHighGain = fields[(int)item.FC_OFFSET_ON_READY_HIGH_GAIN];
+                _fcChannelUsed = fields[(int)item.FC_CHANNEL_USED];
+                _peakFlowRate = fields[(int)item.PEAK_FLOW_RATE];
+                _error = fields[(int)item.ERROR];
+                _cfNumber = fields[(int)item.CF_NUMBER];
+                _cf16BitCRC = fields[(int)item.CF16BIT_CRC];
+                _units = fields[(int)item.UNITS];
+                _bands = fields[(int)item.BANDS];
+                _heaterTemperature = fields[(int)item.HEATER_EMPERATURE];
+                _free_txt_1 = fields[(int)item.FREE_TXT_1];
+                _free_txt_2 = fields[(int)item.FREE_TXT_2];
+                _free_txt_3 = fields[(int)item.FREE_TXT_3];
 
             }
             catch
