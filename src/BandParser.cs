@@ -706,27 +706,27 @@ namespace Support_900
 
         private string convertFloatStrToIntegerStr(string value, ushort Scale)
         {
-            uint i = 0u;
+            uint valueInt = 0u;
 
-            float f = Convert.ToSingle(value);
+            float valueFloat = Convert.ToSingle(value);
 
-            float l = f * Scale;
+            float valueFloatScaled = valueFloat * Scale;
 
-            i = (uint)l;
+            valueInt = (uint)valueFloatScaled;
 
-            return Convert.ToString(i);
+            return Convert.ToString(valueInt);
         }
 
 
         private string convertIntegerStrToFloatStr(string value, ushort Scale)
         {
-            float i = 0f;
+            float valueResult = 0f;
 
-            float f = Convert.ToSingle(value);
+            float valueSent = Convert.ToSingle(value);
 
-            i = f / Scale;
+            valueResult = valueSent / Scale;
 
-            return Convert.ToString(i);
+            return Convert.ToString(valueResult);
         }
 
         /// <summary>
@@ -737,79 +737,79 @@ namespace Support_900
         /// </summary>
         private string convertFloatStrToIntegerStrBasedOnUnits(string value)
         {
-            uint i = 0u;
+            uint valueInt = 0u;
             // Parsing follows the current culture's decimal separator.
-            float f = Convert.ToSingle(value);
-            float l;
+            float valueFloat = Convert.ToSingle(value);
+            float valueFloatScaled;
 
             switch (_units)
             {
                 case "0": //CM_H2O
 
                     // Unit codes 0, 2 and 3 carry whole numbers. "12.7" is stored as "12".
-                    i = (uint)f;
+                    valueInt = (uint)valueFloat;
 
                     break;
                 case "1": //POLYBOX_K
 
                     // Code 1 keeps two decimals: "0.35" becomes "35".
-                    l = f * 100;
+                    valueFloatScaled = valueFloat * 100;
 
-                    i = (uint)l;
+                    valueInt = (uint)valueFloatScaled;
 
                     break;
                 case "2": //COLUMN_MMHG
 
-                    i = (uint)f;
+                    valueInt = (uint)valueFloat;
 
                     break;
                 case "3": //HPA_OR_MBAR
 
-                    i = (uint)f;
+                    valueInt = (uint)valueFloat;
 
                     break;
                 case "4": //LITRES_PER_SECOND
 
                     // Codes 4 and 5 keep three decimals: "0.125" becomes "125". The result is
                     // narrowed to 16 bits, so only levels up to 65.535 are kept as written.
-                    l = f * 1000;
+                    valueFloatScaled = valueFloat * 1000;
 
-                    i = (ushort)l;
+                    valueInt = (ushort)valueFloatScaled;
 
                     break;
                 case "5": //CUBIC_METERE_PER_SECOND
 
-                    l = f * 1000;
+                    valueFloatScaled = valueFloat * 1000;
 
-                    i = (ushort)l;
+                    valueInt = (ushort)valueFloatScaled;
 
                     break;
                 case "6": //M_SQUARED_TIMES_10_3
 
                     // Codes 6 to 8 keep two decimals and are narrowed to 16 bits, so only levels
                     // up to 655.35 are kept as written.
-                    l = f * 100;
+                    valueFloatScaled = valueFloat * 100;
 
-                    i = (ushort)l;
+                    valueInt = (ushort)valueFloatScaled;
 
                     break;
                 case "7": //M_SQUARED_TIMES_10_4
 
-                    l = f * 100;
+                    valueFloatScaled = valueFloat * 100;
 
-                    i = (ushort)l;
+                    valueInt = (ushort)valueFloatScaled;
 
                     break;
                 case "8": //M_SQUARED_TIMES_10_5
 
-                    l = f * 100;
+                    valueFloatScaled = valueFloat * 100;
 
-                    i = (ushort)l;
+                    valueInt = (ushort)valueFloatScaled;
 
                     break;
             }
 
-            return Convert.ToString(i);
+            return Convert.ToString(valueInt);
         }
 
         /// <summary>
@@ -820,58 +820,58 @@ namespace Support_900
         /// </summary>
         private string convertIntegerStrToFloatStrBasedOnUnits(string value)
         {
-            float i = 0f;
-            float f = Convert.ToSingle(value);
+            float valueResult = 0f;
+            float valueSent = Convert.ToSingle(value);
 
             switch (_units)
             {
                 case "0": //CM_H2O
 
-                    i = f;
+                    valueResult = valueSent;
 
                     break;
                 case "1": //POLYBOX_K
 
-                    i = f / 100;
+                    valueResult = valueSent / 100;
 
                     break;
                 case "2": //COLUMN_MMHG
 
-                    i = f;
+                    valueResult = valueSent;
 
                     break;
                 case "3": //HPA_OR_MBAR
 
-                    i = f;
+                    valueResult = valueSent;
 
                     break;
                 case "4": //LITRES_PER_SECOND
 
-                    i = f / 1000;
+                    valueResult = valueSent / 1000;
 
                     break;
                 case "5": //CUBIC_METERE_PER_SECOND
 
-                    i = f / 1000;
+                    valueResult = valueSent / 1000;
 
                     break;
                 case "6": //M_SQUARED_TIMES_10_3
 
-                    i = f / 100;
+                    valueResult = valueSent / 100;
 
                     break;
                 case "7": //M_SQUARED_TIMES_10_4
 
-                    i = f / 100;
+                    valueResult = valueSent / 100;
 
                     break;
                 case "8": //M_SQUARED_TIMES_10_5
 
-                    i = f / 100;
+                    valueResult = valueSent / 100;
 
                     break;
             }
-            return Convert.ToString(i);
+            return Convert.ToString(valueResult);
         }
 
 
