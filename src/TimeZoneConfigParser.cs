@@ -346,7 +346,7 @@ namespace Support_900
                 // All fields are staged in a 2000-byte scratch buffer. Longer output throws, and
                 // the method returns false with BufferOut left as it was.
                 byte[] byteString = new byte[2000];
-                int pad = 0;
+                int count = 0;
 
                 // The loop runs over indices 0..16, because TZ_DST_END_MARKER is 17; the marker
                 // itself is never written.
@@ -357,7 +357,7 @@ namespace Support_900
                         thebyte = System.Text.Encoding.UTF8.GetBytes(arrayItemOutgoing[loopCount].itemString);
                         for (int i = 0; i < thebyte.Length; i++)
                         {
-                            byteString[pad++] = thebyte[i];
+                            byteString[count++] = thebyte[i];
                         }
                     }
                     // E_UNIC items are encoded as ASCII, so any non-ASCII character becomes '?'.
@@ -367,15 +367,15 @@ namespace Support_900
                         thebyte = System.Text.Encoding.ASCII.GetBytes(arrayItemOutgoing[loopCount].itemString);
                         for (int i = 0; i < thebyte.Length; i++)
                         {
-                            byteString[pad++] = thebyte[i];
+                            byteString[count++] = thebyte[i];
                         }
                     }
-                    byteString[pad++] = (byte)',';
+                    byteString[count++] = (byte)',';
                 }
                 // The scratch buffer is trimmed to the bytes written, so BufferOut no longer has
                 // its initial 500-byte size.
                 streamOut = byteString;
-                Array.Resize<byte>(ref streamOut, pad);
+                Array.Resize<byte>(ref streamOut, count);
                 length = streamOut.Length;
                 // Overwrites the trailing comma with a NUL terminator, so the byte count stays the
                 // same.
