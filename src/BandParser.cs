@@ -899,69 +899,69 @@ namespace Support_900
                 _mouthpieceBands1Active = '1'.ToString();
                 // Levels are converted with the current Units value, so Units must be set before
                 // parsing. An unknown code gives "0".
-                _mouthpieceBands1HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[1]);
-                _mouthpieceBands1Display = value[2];
-                _mouthpieceBands1Color = value[3];
+                _mouthpieceBands1HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.MOUTHPIECE_BAND_1_HIGHER_LEVEL]);
+                _mouthpieceBands1Display = value[(int)item.MOUTHPIECE_BAND_1_DISPLAY];
+                _mouthpieceBands1Color = value[(int)item.MOUTHPIECE_BAND_1_COLOUR];
                 // These assignments write the backing fields directly and skip the property
                 // setters. An empty text therefore stays empty here, although RemoveEmptyEntries
                 // has already removed it from the array.
-                _mouthpieceBands1textLine1 = value[4];
-                _mouthpieceBands1textLine2 = value[5];
+                _mouthpieceBands1textLine1 = value[(int)item.MOUTHPIECE_BAND_1_TEXT_LINE_1];
+                _mouthpieceBands1textLine2 = value[(int)item.MOUTHPIECE_BAND_1_TEXT_LINE_2];
 
-                _mouthpieceBands2Active = value[6];
-                _mouthpieceBands2HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[7]);
-                _mouthpieceBands2Display = value[8];
-                _mouthpieceBands2Color = value[9];
-                _mouthpieceBands2textLine1 = value[10];
-                _mouthpieceBands2textLine2 = value[11];
+                _mouthpieceBands2Active = value[(int)item.MOUTHPIECE_BAND_2_ACTIVE];
+                _mouthpieceBands2HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.MOUTHPIECE_BAND_2_HIGHER_LEVEL]);
+                _mouthpieceBands2Display = value[(int)item.MOUTHPIECE_BAND_2_DISPLAY];
+                _mouthpieceBands2Color = value[(int)item.MOUTHPIECE_BAND_2_COLOUR];
+                _mouthpieceBands2textLine1 = value[(int)item.MOUTHPIECE_BAND_2_TEXT_LINE_1];
+                _mouthpieceBands2textLine2 = value[(int)item.MOUTHPIECE_BAND_2_TEXT_LINE_2];
 
-                _mouthpieceBands3Active = value[12];
-                _mouthpieceBands3HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[13]);
-                _mouthpieceBands3Display = value[14];
-                _mouthpieceBands3Color = value[15];
-                _mouthpieceBands3textLine1 = value[16];
-                _mouthpieceBands3textLine2 = value[17];
+                _mouthpieceBands3Active = value[(int)item.MOUTHPIECE_BAND_3_ACTIVE];
+                _mouthpieceBands3HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.MOUTHPIECE_BAND_3_HIGHER_LEVEL]);
+                _mouthpieceBands3Display = value[(int)item.MOUTHPIECE_BAND_3_DISPLAY];
+                _mouthpieceBands3Color = value[(int)item.MOUTHPIECE_BAND_3_COLOUR];
+                _mouthpieceBands3textLine1 = value[(int)item.MOUTHPIECE_BAND_3_TEXT_LINE_1];
+                _mouthpieceBands3textLine2 = value[(int)item.MOUTHPIECE_BAND_3_TEXT_LINE_2];
 
-                _mouthpieceBands4Active = value[18];
-                _mouthpieceBands4HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[19]);
-                _mouthpieceBands4Display = value[20];
-                _mouthpieceBands4Color = value[21];
-                _mouthpieceBands4textLine1 = value[22];
-                _mouthpieceBands4textLine2 = value[23];
+                _mouthpieceBands4Active = value[(int)item.MOUTHPIECE_BAND_4_ACTIVE];
+                _mouthpieceBands4HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.MOUTHPIECE_BAND_4_HIGHER_LEVEL]);
+                _mouthpieceBands4Display = value[(int)item.MOUTHPIECE_BAND_4_DISPLAY];
+                _mouthpieceBands4Color = value[(int)item.MOUTHPIECE_BAND_4_COLOUR];
+                _mouthpieceBands4textLine1 = value[(int)item.MOUTHPIECE_BAND_4_TEXT_LINE_1];
+                _mouthpieceBands4textLine2 = value[(int)item.MOUTHPIECE_BAND_4_TEXT_LINE_2];
 
-                _cupBands1Active = value[24];
-                _cupBands1HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[25]);
-                _cupBands1Display = value[26];
-                _cupBands1Color = value[27];
-                _cupBands1textLine1 = value[28];
-                _cupBands1textLine2 = value[29];
+                _cupBands1Active = value[(int)item.CUP_BAND_1_ACTIVE];
+                _cupBands1HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.CUP_BAND_1_HIGHER_LEVEL]);
+                _cupBands1Display = value[(int)item.CUP_BAND_1_DISPLAY];
+                _cupBands1Color = value[(int)item.CUP_BAND_1_COLOR];
+                _cupBands1textLine1 = value[(int)item.CUP_BAND_1_TEXT_LINE_1];
+                _cupBands1textLine2 = value[(int)item.CUP_BAND_1_TEXT_LINE_2];
                 // The four follow-up flags sit at fields 48 to 51, after all cup text lines, and
                 // not inside each cup band's block. Each band's block is six fields wide.
-                _cupBands1FollowUpTestActive = value[48];
+                _cupBands1FollowUpTestActive = value[(int)item.CUP_BAND_1_FOLLOW_UP_TEST];
 
-                _cupBands2Active = value[30];
-                _cupBands2HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[31]);                
-                _cupBands2Display = value[32];
-                _cupBands2Color = value[33];
-                _cupBands2textLine1 = value[34];
-                _cupBands2textLine2 = value[35];
-                _cupBands2FollowUpTestActive = value[49];
+                _cupBands2Active = value[(int)item.CUP_BAND_2_ACTIVE];
+                _cupBands2HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.CUP_BAND_2_HIGHER_LEVEL]);                
+                _cupBands2Display = value[(int)item.CUP_BAND_2_DISPLAY];
+                _cupBands2Color = value[(int)item.CUP_BAND_2_COLOR];
+                _cupBands2textLine1 = value[(int)item.CUP_BAND_2_TEXT_LINE_1];
+                _cupBands2textLine2 = value[(int)item.CUP_BAND_2_TEXT_LINE_2];
+                _cupBands2FollowUpTestActive = value[(int)item.CUP_BAND_2_FOLLOW_UP_TEST];
 
-                _cupBands3Active = value[36];
-                _cupBands3HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[37]);
-                _cupBands3Display = value[38];
-                _cupBands3Color = value[39];
-                _cupBands3textLine1 = value[40];
-                _cupBands3textLine2 = value[41];
-                _cupBands3FollowUpTestActive = value[50];
+                _cupBands3Active = value[(int)item.CUP_BAND_3_ACTIVE];
+                _cupBands3HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.CUP_BAND_3_HIGHER_LEVEL]);
+                _cupBands3Display = value[(int)item.CUP_BAND_3_DISPLAY];
+                _cupBands3Color = value[(int)item.CUP_BAND_3_COLOR];
+                _cupBands3textLine1 = value[(int)item.CUP_BAND_3_TEXT_LINE_1];
+                _cupBands3textLine2 = value[(int)item.CUP_BAND_3_TEXT_LINE_2];
+                _cupBands3FollowUpTestActive = value[(int)item.CUP_BAND_3_FOLLOW_UP_TEST];
 
-                _cupBands4Active = value[42];
-                _cupBands4HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[43]);
-                _cupBands4Display = value[44];
-                _cupBands4Color = value[45];
-                _cupBands4textLine1 = value[46];
-                _cupBands4textLine2 = value[47];
-                _cupBands4FollowUpTestActive = value[51];
+                _cupBands4Active = value[(int)item.CUP_BAND_4_ACTIVE];
+                _cupBands4HigherLevel = convertIntegerStrToFloatStrBasedOnUnits(value[(int)item.CUP_BAND_4_HIGHER_LEVEL]);
+                _cupBands4Display = value[(int)item.CUP_BAND_4_DISPLAY];
+                _cupBands4Color = value[(int)item.CUP_BAND_4_COLOR];
+                _cupBands4textLine1 = value[(int)item.CUP_BAND_4_TEXT_LINE_1];
+                _cupBands4textLine2 = value[(int)item.CUP_BAND_4_TEXT_LINE_2];
+                _cupBands4FollowUpTestActive = value[(int)item.CUP_BAND_4_FOLLOW_UP_TEST];
                 #endregion
 
             }
@@ -994,67 +994,67 @@ namespace Support_900
                 #region Bands fill buffer Array 
                 // Mouthpiece band 1 is always written as active, whatever MouthpieceBands1Active
                 // holds.
-                buffer[0] = '1'.ToString();
+                buffer[(int)item.MOUTHPIECE_BAND_1_ACTIVE] = '1'.ToString();
                 // Turns the decimal level back into the device integer for the current Units. With
                 // Units "4", "1.234" becomes "1234".
-                buffer[1] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands1HigherLevel);
-                buffer[2] = _mouthpieceBands1Display;
-                buffer[3] = _mouthpieceBands1Color;
-                buffer[4] = _mouthpieceBands1textLine1;
-                buffer[5] = _mouthpieceBands1textLine2;
+                buffer[(int)item.MOUTHPIECE_BAND_1_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands1HigherLevel);
+                buffer[(int)item.MOUTHPIECE_BAND_1_DISPLAY] = _mouthpieceBands1Display;
+                buffer[(int)item.MOUTHPIECE_BAND_1_COLOUR] = _mouthpieceBands1Color;
+                buffer[(int)item.MOUTHPIECE_BAND_1_TEXT_LINE_1] = _mouthpieceBands1textLine1;
+                buffer[(int)item.MOUTHPIECE_BAND_1_TEXT_LINE_2] = _mouthpieceBands1textLine2;
 
-                buffer[6] = _mouthpieceBands2Active;
-                buffer[7] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands2HigherLevel);
-                buffer[8] = _mouthpieceBands2Display;
-                buffer[9] = _mouthpieceBands2Color;
-                buffer[10] = _mouthpieceBands2textLine1;
-                buffer[11] = _mouthpieceBands2textLine2;
+                buffer[(int)item.MOUTHPIECE_BAND_2_ACTIVE] = _mouthpieceBands2Active;
+                buffer[(int)item.MOUTHPIECE_BAND_2_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands2HigherLevel);
+                buffer[(int)item.MOUTHPIECE_BAND_2_DISPLAY] = _mouthpieceBands2Display;
+                buffer[(int)item.MOUTHPIECE_BAND_2_COLOUR] = _mouthpieceBands2Color;
+                buffer[(int)item.MOUTHPIECE_BAND_2_TEXT_LINE_1] = _mouthpieceBands2textLine1;
+                buffer[(int)item.MOUTHPIECE_BAND_2_TEXT_LINE_2] = _mouthpieceBands2textLine2;
 
-                buffer[12] = _mouthpieceBands3Active;
-                buffer[13] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands3HigherLevel);
-                buffer[14] = _mouthpieceBands3Display;
-                buffer[15] = _mouthpieceBands3Color;
-                buffer[16] = _mouthpieceBands3textLine1;
-                buffer[17] = _mouthpieceBands3textLine2;
+                buffer[(int)item.MOUTHPIECE_BAND_3_ACTIVE] = _mouthpieceBands3Active;
+                buffer[(int)item.MOUTHPIECE_BAND_3_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands3HigherLevel);
+                buffer[(int)item.MOUTHPIECE_BAND_3_DISPLAY] = _mouthpieceBands3Display;
+                buffer[(int)item.MOUTHPIECE_BAND_3_COLOUR] = _mouthpieceBands3Color;
+                buffer[(int)item.MOUTHPIECE_BAND_3_TEXT_LINE_1] = _mouthpieceBands3textLine1;
+                buffer[(int)item.MOUTHPIECE_BAND_3_TEXT_LINE_2] = _mouthpieceBands3textLine2;
 
-                buffer[18] = _mouthpieceBands4Active;
-                buffer[19] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands4HigherLevel);
-                buffer[20] = _mouthpieceBands4Display;
-                buffer[21] = _mouthpieceBands4Color;
-                buffer[22] = _mouthpieceBands4textLine1;
-                buffer[23] = _mouthpieceBands4textLine2;
+                buffer[(int)item.MOUTHPIECE_BAND_4_ACTIVE] = _mouthpieceBands4Active;
+                buffer[(int)item.MOUTHPIECE_BAND_4_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_mouthpieceBands4HigherLevel);
+                buffer[(int)item.MOUTHPIECE_BAND_4_DISPLAY] = _mouthpieceBands4Display;
+                buffer[(int)item.MOUTHPIECE_BAND_4_COLOUR] = _mouthpieceBands4Color;
+                buffer[(int)item.MOUTHPIECE_BAND_4_TEXT_LINE_1] = _mouthpieceBands4textLine1;
+                buffer[(int)item.MOUTHPIECE_BAND_4_TEXT_LINE_2] = _mouthpieceBands4textLine2;
 
-                buffer[24] = _cupBands1Active;
-                buffer[25] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands1HigherLevel);
-                buffer[26] = _cupBands1Display;
-                buffer[27] = _cupBands1Color;
-                buffer[28] = _cupBands1textLine1;
-                buffer[29] = _cupBands1textLine2;
-                buffer[48] = _cupBands1FollowUpTestActive;
+                buffer[(int)item.CUP_BAND_1_ACTIVE] = _cupBands1Active;
+                buffer[(int)item.CUP_BAND_1_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands1HigherLevel);
+                buffer[(int)item.CUP_BAND_1_DISPLAY] = _cupBands1Display;
+                buffer[(int)item.CUP_BAND_1_COLOR] = _cupBands1Color;
+                buffer[(int)item.CUP_BAND_1_TEXT_LINE_1] = _cupBands1textLine1;
+                buffer[(int)item.CUP_BAND_1_TEXT_LINE_2] = _cupBands1textLine2;
+                buffer[(int)item.CUP_BAND_1_FOLLOW_UP_TEST] = _cupBands1FollowUpTestActive;
 
-                buffer[30] = _cupBands2Active;
-                buffer[31] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands2HigherLevel);
-                buffer[32] = _cupBands2Display;
-                buffer[33] = _cupBands2Color;
-                buffer[34] = _cupBands2textLine1;
-                buffer[35] = _cupBands2textLine2;
-                buffer[49] = _cupBands2FollowUpTestActive;
+                buffer[(int)item.CUP_BAND_2_ACTIVE] = _cupBands2Active;
+                buffer[(int)item.CUP_BAND_2_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands2HigherLevel);
+                buffer[(int)item.CUP_BAND_2_DISPLAY] = _cupBands2Display;
+                buffer[(int)item.CUP_BAND_2_COLOR] = _cupBands2Color;
+                buffer[(int)item.CUP_BAND_2_TEXT_LINE_1] = _cupBands2textLine1;
+                buffer[(int)item.CUP_BAND_2_TEXT_LINE_2] = _cupBands2textLine2;
+                buffer[(int)item.CUP_BAND_2_FOLLOW_UP_TEST] = _cupBands2FollowUpTestActive;
 
-                buffer[36] = _cupBands3Active;
-                buffer[37] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands3HigherLevel);
-                buffer[38] = _cupBands3Display;
-                buffer[39] = _cupBands3Color;
-                buffer[40] = _cupBands3textLine1;
-                buffer[41] = _cupBands3textLine2;
-                buffer[50] = _cupBands3FollowUpTestActive;
+                buffer[(int)item.CUP_BAND_3_ACTIVE] = _cupBands3Active;
+                buffer[(int)item.CUP_BAND_3_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands3HigherLevel);
+                buffer[(int)item.CUP_BAND_3_DISPLAY] = _cupBands3Display;
+                buffer[(int)item.CUP_BAND_3_COLOR] = _cupBands3Color;
+                buffer[(int)item.CUP_BAND_3_TEXT_LINE_1] = _cupBands3textLine1;
+                buffer[(int)item.CUP_BAND_3_TEXT_LINE_2] = _cupBands3textLine2;
+                buffer[(int)item.CUP_BAND_3_FOLLOW_UP_TEST] = _cupBands3FollowUpTestActive;
 
-                buffer[42] = _cupBands4Active;
-                buffer[43] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands4HigherLevel);
-                buffer[44] = _cupBands4Display;
-                buffer[45] = _cupBands4Color;
-                buffer[46] = _cupBands4textLine1;
-                buffer[47] = _cupBands4textLine2;
-                buffer[51] = _cupBands4FollowUpTestActive;
+                buffer[(int)item.CUP_BAND_4_ACTIVE] = _cupBands4Active;
+                buffer[(int)item.CUP_BAND_4_HIGHER_LEVEL] = convertFloatStrToIntegerStrBasedOnUnits(_cupBands4HigherLevel);
+                buffer[(int)item.CUP_BAND_4_DISPLAY] = _cupBands4Display;
+                buffer[(int)item.CUP_BAND_4_COLOR] = _cupBands4Color;
+                buffer[(int)item.CUP_BAND_4_TEXT_LINE_1] = _cupBands4textLine1;
+                buffer[(int)item.CUP_BAND_4_TEXT_LINE_2] = _cupBands4textLine2;
+                buffer[(int)item.CUP_BAND_4_FOLLOW_UP_TEST] = _cupBands4FollowUpTestActive;
                 #endregion
 
                 // Writes fields 0 to 50 each followed by a comma. The loop leaves i at 51 for the
