@@ -1215,15 +1215,14 @@ namespace Support_900
         /// <summary>
         /// Reorders the slash-separated date by bits 6 and 7 of the attempts field, the
         /// instrument's date format (Constants.dateFormat*): 2 means the input is yy/mm/dd, 1 means
-        /// mm/dd/yy and anything else means dd/mm/yy. The output is always dd/mm/yy; the local
-        /// names below follow the output positions, not the date parts.
+        /// mm/dd/yy and anything else means dd/mm/yy. The output is always dd/mm/yy.
         /// </summary>
         private string convert_to_dd_mm_yy(UInt16 number, string date_in)
         {
 
+            string string_yy = "";
             string string_mm = "";
             string string_dd = "";
-            string string_yy = "";
 
 
             // Keeps only bits 6 and 7. For example 0x85 gives 0x80, which shifts down to 2.
@@ -1235,27 +1234,27 @@ namespace Support_900
             // catch.
             string[] splitResult = date_in.Split(split1, StringSplitOptions.RemoveEmptyEntries);
 
-            if (number == 2)
+            if (number == Constants.dateFormatYearMonthDay)
+            {
+                string_yy = splitResult[0];
+                string_mm = splitResult[1];
+                string_dd = splitResult[2];
+            }
+            else if (number == Constants.dateFormatMonthDayYear)
             {
                 string_mm = splitResult[0];
                 string_dd = splitResult[1];
                 string_yy = splitResult[2];
-            }
-            else if (number == 1)
-            {
-                string_dd = splitResult[0];
-                string_yy = splitResult[1];
-                string_mm = splitResult[2];
 
             }
             else
             {
-                string_yy = splitResult[0];
-                string_dd = splitResult[1];
-                string_mm = splitResult[2];
+                string_dd = splitResult[0];
+                string_mm = splitResult[1];
+                string_yy = splitResult[2];
             }
 
-            return (string_yy + "/" + string_dd + "/" + string_mm);
+            return (string_dd + "/" + string_mm + "/" + string_yy);
         }
 
 
