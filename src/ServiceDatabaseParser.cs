@@ -1267,17 +1267,13 @@ namespace Support_900
         public bool SDBCPparseStreamIn(string processArray, Constants.ChangeDateForTx changeDateFormat)
         {
 
-            string stringStream = null;
-
             // The added comma does not change the result, because it only adds an empty piece
             // after the last field read.
             processArray += ",";
 
             try
             {
-                stringStream = processArray;
-
-                String[] fields = stringStream.Split(new Char[] { ',' }, StringSplitOptions.None);
+                String[] fields = processArray.Split(new Char[] { ',' }, StringSplitOptions.None);
 
                 _serialNumber = fields[(int)item.SERIAL_NUMBER];
                 _lifeTimeTestNumber = fields[(int)item.LIFE_TIME_TEST_NUMBER];
@@ -1432,8 +1428,7 @@ namespace Support_900
                 // bits 6 and 7.
                 if(changeDateFormat == Constants.ChangeDateForTx.CHANGE_TO_DD_MM_YY)
                 {
-                    string newDateString = convert_to_dd_mm_yy(numberOfAttemptsUint, _date);
-                    _date = newDateString;
+                    _date = convert_to_dd_mm_yy(numberOfAttemptsUint, _date);
                 }
 
                 // The low six bits are the attempt count, 0 to 63. For example 0x85 gives 5.
