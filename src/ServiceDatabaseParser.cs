@@ -1264,16 +1264,16 @@ namespace Support_900
         /// fields or markupIfDeleted throws; a field that will not convert gets " err" added
         /// instead.
         /// </summary>
-        public bool SDBCPparseStreamIn(string processArray, Constants.ChangeDateForTx changeDateFormat)
+        public bool SDBCPparseStreamIn(string record, Constants.ChangeDateForTx changeDateFormat)
         {
 
             // The added comma does not change the result, because it only adds an empty piece
             // after the last field read.
-            processArray += ",";
+            record += ",";
 
             try
             {
-                String[] fields = processArray.Split(new Char[] { ',' }, StringSplitOptions.None);
+                String[] fields = record.Split(new Char[] { ',' }, StringSplitOptions.None);
 
                 _serialNumber = fields[(int)item.SERIAL_NUMBER];
                 _lifeTimeTestNumber = fields[(int)item.LIFE_TIME_TEST_NUMBER];
