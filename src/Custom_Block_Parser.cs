@@ -11,22 +11,22 @@ namespace Support_900
      * **/
     public class Custom_Block_Parser
     {
-        private const uint FLAGS_0 = (uint)0x00000001;
-        private const uint FLAGS_1 = (uint)0x00000002;
-        private const uint FLAGS_2 = (uint)0x00000004;
-        private const uint FLASG_3 = (uint)0x00000008;
-        private const uint FLAGS_4 = (uint)0x00000010;
-        private const uint FLAGS_5 = (uint)0x00000020;
-        private const uint FLAGS_6 = (uint)0x00000040;
-        private const uint FLAGS_7 = (uint)0x00000080;
-        private const uint FLAGS_8 = (uint)0x00000100;
-        private const uint FLAGS_9 = (uint)0x00000200;
-        private const uint FLAGS_10 = (uint)0x00000400;
-        private const uint FLAGS_11 = (uint)0x00000800;
-        private const uint FLAGS_12 = (uint)0x00001000;
-        private const uint FLAGS_13 = (uint)0x00002000;
-        private const uint FLAGS_14 = (uint)0x00004000;
-        private const uint FLAGS_15 = (uint)0x00008000;
+        private const uint FLAGS_0 = 0x00000001;
+        private const uint FLAGS_1 = 0x00000002;
+        private const uint FLAGS_2 = 0x00000004;
+        private const uint FLASG_3 = 0x00000008;
+        private const uint FLAGS_4 = 0x00000010;
+        private const uint FLAGS_5 = 0x00000020;
+        private const uint FLAGS_6 = 0x00000040;
+        private const uint FLAGS_7 = 0x00000080;
+        private const uint FLAGS_8 = 0x00000100;
+        private const uint FLAGS_9 = 0x00000200;
+        private const uint FLAGS_10 = 0x00000400;
+        private const uint FLAGS_11 = 0x00000800;
+        private const uint FLAGS_12 = 0x00001000;
+        private const uint FLAGS_13 = 0x00002000;
+        private const uint FLAGS_14 = 0x00004000;
+        private const uint FLAGS_15 = 0x00008000;
 
         private bool _sendCustomBlockWithConfig;
         private UInt32 _fixedDatabaseSize;
@@ -126,7 +126,7 @@ namespace Support_900
 
             float tempFloat = Convert.ToSingle(value);
 
-            ret = (float)(tempFloat / Scale);
+            ret = tempFloat / Scale;
 
             return Convert.ToString(ret);
         }
@@ -140,11 +140,11 @@ namespace Support_900
             byte[] temp = new byte[20];
 
             int Idx = temp.Length;
-            int itr_6 = 6;
-            int itr_3  = 3;
+            int itr_y = 6;
+            int itr_M  = 3;
             // Slot start offsets in temp: day 0, month 3, year 6, hour 11, minute 14, second 17.
             // The bytes between these slots remain commas.
-            int itr_not    = 0;
+            int itr_d    = 0;
             // Timestring = dd/MM/yyyy HH:mm:ss
             int itr_H = 11;
             int itr_m = 14;
@@ -163,13 +163,13 @@ namespace Support_900
                 switch (format[byte_idx])
                 {
                     case 'y':
-                        temp[itr_6++] = (byte)Timestring[byte_idx];
+                        temp[itr_y++] = (byte)Timestring[byte_idx];
                         break;
                     case 'M':
-                        temp[itr_3++] = (byte)Timestring[byte_idx];
+                        temp[itr_M++] = (byte)Timestring[byte_idx];
                         break;
                     case 'd':
-                        temp[itr_not++] = (byte)Timestring[byte_idx];
+                        temp[itr_d++] = (byte)Timestring[byte_idx];
                         break;
                     case 'H':
                         temp[itr_H++] = (byte)Timestring[byte_idx];
@@ -253,7 +253,7 @@ namespace Support_900
                 }
                 catch
                 {
-                    MessageBox.Show("Custom block - cannot be converted to a number\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0);
+                    MessageBox.Show("Custom block - cannot be converted to a number\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
                     return false;
                 }
 
@@ -263,7 +263,7 @@ namespace Support_900
 
                 // The outer catch covers a null array or a missing field index, for example a
                 // stream with fewer than 12 fields.
-                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, (MessageBoxOptions)0);
+                MessageBox.Show("This is probably caused by the incomming stream not supporting all parameters to be parsed\n", "Error! Config", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 0);
                 return false;
 
             }
@@ -336,7 +336,7 @@ namespace Support_900
 
             parameterList = Encoding.ASCII.GetString(processArray);
 
-            int index = (int)(parameter - in_item.IN_FIXED_DATABASE_SIZE);
+            int index = parameter - in_item.IN_FIXED_DATABASE_SIZE;
             string[] words = parameterList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             streamOut = Encoding.ASCII.GetBytes(words[index]);

@@ -523,7 +523,7 @@ namespace Support_900
         {
             float returnValue = 0;
             float inVal = Convert.ToSingle(value);
-            returnValue = (float)(inVal / Scale);
+            returnValue = inVal / Scale;
             return Convert.ToString(returnValue);
         }
         /// <summary>
@@ -537,36 +537,36 @@ namespace Support_900
             int i = 0;
             try
             {
-                data[0] = this._active_0;
-                data[1] = this._Temperature_0;
-                data[2] = this._Factor_0;
-                data[3] = this._active_1;
-                data[4] = this._Temperature_1;
-                data[5] = this._Factor_1;
-                data[6] = this._active_2;
-                data[7] = this._Temperature_2;
-                data[8] = this._Factor_2;
-                data[9] = this._active_3;
-                data[10] = this._Temperature_3;
-                data[11] = this._Factor_3;
-                data[12] = this._active_4;
-                data[13] = this._Temperature_4;
-                data[14] = this._Factor_4;
-                data[15] = this._active_5;
-                data[16] = this._Temperature_5;
-                data[17] = this._Factor_5;
-                data[18] = this._active_6;
-                data[19] = this._Temperature_6;
-                data[20] = this._Factor_6;
-                data[21] = this._active_7;
-                data[22] = this._Temperature_7;
-                data[23] = this._Factor_7;
-                data[24] = this._active_8;
-                data[25] = this._Temperature_8;
-                data[26] = this._Factor_8;
-                data[27] = this._active_9;
-                data[28] = this._Temperature_9;
-                data[29] = this._Factor_9;
+                data[(int)item.CURVE_ACTIVE_0] = this._active_0;
+                data[(int)item.CURVE_TEMPERATURE_0] = this._Temperature_0;
+                data[(int)item.CURVE_FACTOR_0] = this._Factor_0;
+                data[(int)item.CURVE_ACTIVE_1] = this._active_1;
+                data[(int)item.CURVE_TEMPERATURE_1] = this._Temperature_1;
+                data[(int)item.CURVE_FACTOR_1] = this._Factor_1;
+                data[(int)item.CURVE_ACTIVE_2] = this._active_2;
+                data[(int)item.CURVE_TEMPERATURE_2] = this._Temperature_2;
+                data[(int)item.CURVE_FACTOR_2] = this._Factor_2;
+                data[(int)item.CURVE_ACTIVE_3] = this._active_3;
+                data[(int)item.CURVE_TEMPERATURE_3] = this._Temperature_3;
+                data[(int)item.CURVE_FACTOR_3] = this._Factor_3;
+                data[(int)item.CURVE_ACTIVE_4] = this._active_4;
+                data[(int)item.CURVE_TEMPERATURE_4] = this._Temperature_4;
+                data[(int)item.CURVE_FACTOR_4] = this._Factor_4;
+                data[(int)item.CURVE_ACTIVE_5] = this._active_5;
+                data[(int)item.CURVE_TEMPERATURE_5] = this._Temperature_5;
+                data[(int)item.CURVE_FACTOR_5] = this._Factor_5;
+                data[(int)item.CURVE_ACTIVE_6] = this._active_6;
+                data[(int)item.CURVE_TEMPERATURE_6] = this._Temperature_6;
+                data[(int)item.CURVE_FACTOR_6] = this._Factor_6;
+                data[(int)item.CURVE_ACTIVE_7] = this._active_7;
+                data[(int)item.CURVE_TEMPERATURE_7] = this._Temperature_7;
+                data[(int)item.CURVE_FACTOR_7] = this._Factor_7;
+                data[(int)item.CURVE_ACTIVE_8] = this._active_8;
+                data[(int)item.CURVE_TEMPERATURE_8] = this._Temperature_8;
+                data[(int)item.CURVE_FACTOR_8] = this._Factor_8;
+                data[(int)item.CURVE_ACTIVE_9] = this._active_9;
+                data[(int)item.CURVE_TEMPERATURE_9] = this._Temperature_9;
+                data[(int)item.CURVE_FACTOR_9] = this._Factor_9;
 
                 string toSend = "";
 
@@ -630,36 +630,36 @@ namespace Support_900
                     throw new IndexOutOfRangeException();
                 // Fields are assigned in item enum order. Extra fields beyond index 29 are
                 // ignored.
-                this._active_0 = result[0];
-                this._Temperature_0 = result[1];
-                this._Factor_0 = result[2];
-                this._active_1 = result[3];
-                this._Temperature_1 = result[4];
-                this._Factor_1 = result[5];
-                this._active_2 = result[6];
-                this._Temperature_2 = result[7];
-                this._Factor_2 = result[8];
-                this._active_3 = result[9];
-                this._Temperature_3 = result[10];
-                this._Factor_3 = result[11];
-                this._active_4 = result[12];
-                this._Temperature_4 = result[13];
-                this._Factor_4 = result[14];
-                this._active_5 = result[15];
-                this._Temperature_5 = result[16];
-                this._Factor_5 = result[17];
-                this._active_6 = result[18];
-                this._Temperature_6 = result[19];
-                this._Factor_6 = result[20];
-                this._active_7 = result[21];
-                this._Temperature_7 = result[22];
-                this._Factor_7 = result[23];
-                this._active_8 = result[24];
-                this._Temperature_8 = result[25];
-                this._Factor_8 = result[26];
-                this._active_9 = result[27];
-                this._Temperature_9 = result[28];
-                this._Factor_9 = result[29];
+                this._active_0 = result[(int)item.CURVE_ACTIVE_0];
+                this._Temperature_0 = result[(int)item.CURVE_TEMPERATURE_0];
+                this._Factor_0 = result[(int)item.CURVE_FACTOR_0];
+                this._active_1 = result[(int)item.CURVE_ACTIVE_1];
+                this._Temperature_1 = result[(int)item.CURVE_TEMPERATURE_1];
+                this._Factor_1 = result[(int)item.CURVE_FACTOR_1];
+                this._active_2 = result[(int)item.CURVE_ACTIVE_2];
+                this._Temperature_2 = result[(int)item.CURVE_TEMPERATURE_2];
+                this._Factor_2 = result[(int)item.CURVE_FACTOR_2];
+                this._active_3 = result[(int)item.CURVE_ACTIVE_3];
+                this._Temperature_3 = result[(int)item.CURVE_TEMPERATURE_3];
+                this._Factor_3 = result[(int)item.CURVE_FACTOR_3];
+                this._active_4 = result[(int)item.CURVE_ACTIVE_4];
+                this._Temperature_4 = result[(int)item.CURVE_TEMPERATURE_4];
+                this._Factor_4 = result[(int)item.CURVE_FACTOR_4];
+                this._active_5 = result[(int)item.CURVE_ACTIVE_5];
+                this._Temperature_5 = result[(int)item.CURVE_TEMPERATURE_5];
+                this._Factor_5 = result[(int)item.CURVE_FACTOR_5];
+                this._active_6 = result[(int)item.CURVE_ACTIVE_6];
+                this._Temperature_6 = result[(int)item.CURVE_TEMPERATURE_6];
+                this._Factor_6 = result[(int)item.CURVE_FACTOR_6];
+                this._active_7 = result[(int)item.CURVE_ACTIVE_7];
+                this._Temperature_7 = result[(int)item.CURVE_TEMPERATURE_7];
+                this._Factor_7 = result[(int)item.CURVE_FACTOR_7];
+                this._active_8 = result[(int)item.CURVE_ACTIVE_8];
+                this._Temperature_8 = result[(int)item.CURVE_TEMPERATURE_8];
+                this._Factor_8 = result[(int)item.CURVE_FACTOR_8];
+                this._active_9 = result[(int)item.CURVE_ACTIVE_9];
+                this._Temperature_9 = result[(int)item.CURVE_TEMPERATURE_9];
+                this._Factor_9 = result[(int)item.CURVE_FACTOR_9];
             }
             catch
             {
