@@ -2,7 +2,7 @@ namespace Support_900
 {
     partial class Parent
     {
-        // components (Parent.6.cs) and Dispose(bool) (Parent.2.Designer.cs) are declared elsewhere.
+        // components (Parent.ConstructorAndComms.cs) and Dispose(bool) (Parent.DisposeAndHandlers.cs) are declared elsewhere.
 
         #region Windows Form Designer generated code
 

@@ -1,7 +1,7 @@
 // Stand-in for ClickOnce's System.Deployment.Application.ApplicationDeployment on hosts that are
 // not Windows (Mono has no implementation: GetRunningVersion fails with TypeLoadException).
 //
-// In namespace Support_900, so Parent.6.cs binds to it without being changed. The program is
+// In namespace Support_900, so Parent.ConstructorAndComms.cs binds to it without being changed. The program is
 // never network deployed here, so GetRunningVersion shows the assembly version.
 
 using System;
