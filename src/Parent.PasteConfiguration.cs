@@ -262,7 +262,7 @@ namespace Support_900
                 }
                 else
                 {
-                    timeZoneHasDSTcheckBox.Checked = ((Convert.ToUInt16(timeZoneConfig.TzFlags) & 0X1) == 0X1);
+                    timeZoneHasDSTcheckBox.Checked = ((Convert.ToUInt16(timeZoneConfig.TzFlags) & TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST) == TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST);
                 }
             }
 

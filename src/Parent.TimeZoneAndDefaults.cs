@@ -64,7 +64,7 @@ namespace Support_900
                 // "0", so each flag is ORed in through a UInt16 round trip and stored back as
                 // text. For example, a ticked box, a fixed-date start and DST in effect now give
                 // 1|4|2 = "7".
-                timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 1u);
+                timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST);
             }
 
             // The checkbox, not the zone data, decides whether rules are sent. An unticked box
@@ -118,7 +118,7 @@ namespace Support_900
                 // the end transition sets no flag.
                 if (rStart.IsFixedDateRule == true)
                 {
-                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 4u);
+                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_DST_FIXED_DATE);
                     timeZoneConfig.TzDstStartNumericalDay = rStart.Day.ToString();
                     // Fixed-date rules write 8 for day of week and 6 for week of month. Floating
                     // rules never use these values, because their days run 1 to 7 and their weeks
@@ -178,7 +178,7 @@ namespace Support_900
                     // is clear or the zone has no rules. It reflects the moment captured at the
                     // top of the method, so the same zone can give different flags in summer and
                     // in winter.
-                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 2u);
+                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_DST_APPLIED);
                 }
 
             }
