@@ -449,8 +449,8 @@ namespace Support_900
                 applicationSetup.DbServer1Address = "http://db1.vendor.example/Addjson/add_json";
                 applicationSetup.DbServer2Address = "https://db2.vendor.example/Addjson/add_json";
 
-                applicationSetup.DatabaseTitleCount = 41;
-                for (int rdx = 0; rdx < 41; rdx++)
+                applicationSetup.DatabaseTitleCount = Constants.defaultDatabaseTitleCount;
+                for (int rdx = 0; rdx < Constants.defaultDatabaseTitleCount; rdx++)
                 {
                     applicationSetup.DatabaseTitles[rdx] = Constants.defaultDatabaseFieldTitles[rdx];
                     applicationSetup.DatabaseIndexes[rdx] = Constants.defaultDatabaseFieldIndexes[rdx];
@@ -528,15 +528,15 @@ namespace Support_900
                     applicationSetup.DatabaseIndexes = tmpAppSetup.DatabaseIndexes;
                     applicationSetup.DatabaseTitles = tmpAppSetup.DatabaseTitles;
                     int errors = 0;
-                    for (int rdx = 0; rdx < 50; rdx++)
+                    for (int rdx = 0; rdx < Constants.maxDatabaseTitles; rdx++)
                     {
                         if ((applicationSetup.DatabaseIndexes[rdx] == 0) && (applicationSetup.DatabaseTitles[rdx] == null))
                             errors++;
                     }
-                    if (errors == 50)
+                    if (errors == Constants.maxDatabaseTitles)
                     {
-                        applicationSetup.DatabaseTitleCount = 41;
-                        for (int rdx = 0; rdx < 50; rdx++)
+                        applicationSetup.DatabaseTitleCount = Constants.defaultDatabaseTitleCount;
+                        for (int rdx = 0; rdx < Constants.maxDatabaseTitles; rdx++)
                         {
                             applicationSetup.DatabaseTitles[rdx] = Constants.defaultDatabaseFieldTitles[rdx];
                             applicationSetup.DatabaseIndexes[rdx] = Constants.defaultDatabaseFieldIndexes[rdx];
