@@ -586,7 +586,7 @@ namespace Support_900
             // Bit 2 of Options decides whether the compensation, heater, fuel cell and extra
             // miscellaneous lines are printed at all. These sections add about 30 lines to the
             // total.
-            if ((applicationSetup.Options & 4) != 0)
+            if ((applicationSetup.Options & Constants.OPT_ADVANCED) != 0)
             {
                 print_lines[count++].SetInfo(true, "Compensation");
 

@@ -544,13 +544,13 @@ namespace Support_900
                         // This guard stops key auto-repeat from toggling the bit over and over
                         // while the keys are held.
                         debounceKeys = true;
-                        if ((applicationSetup.Options & 8) == 0)
+                        if ((applicationSetup.Options & Constants.OPT_ENGINEERING) == 0)
                         {
-                            UpdateOptions(applicationSetup.Options | 8);
+                            UpdateOptions(applicationSetup.Options | Constants.OPT_ENGINEERING);
                         }
                         else
                         {
-                            UpdateOptions(applicationSetup.Options & (~8));
+                            UpdateOptions(applicationSetup.Options & (~Constants.OPT_ENGINEERING));
                         }
                     }
                 }
