@@ -575,7 +575,7 @@ namespace Support_900
             {
                 // The bit with value 4 is the one reported as factory mode. For example, flags 21
                 // (0x15) gives true and 17 (0x11) gives false.
-                if ((flags & (UInt16)4) == (UInt16)4)
+                if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) == (UInt16)instrumentInformation.FACTORY_MODE)
                 {
                     factoryStatus = true;
                 }
@@ -601,7 +601,7 @@ namespace Support_900
                 {
                     // If the bit is already set, nothing is written and status stays true from the
                     // flag read, so the caller still reports the mode as set.
-                    if ((flags & (UInt16)4) == (UInt16)4)
+                    if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) == (UInt16)instrumentInformation.FACTORY_MODE)
                     {
                         cellSet = true;
                     }
@@ -612,7 +612,7 @@ namespace Support_900
                         {
                             // For example, flags 17 (0x11) becomes 21 (0x15) and is stored back as
                             // the decimal string "21".
-                            flags |= (UInt16)4;
+                            flags |= (UInt16)instrumentInformation.FACTORY_MODE;
                             infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flags));
                             status = setInfoBlock();
                         }
@@ -665,7 +665,7 @@ namespace Support_900
                 status = getInformationFlags(ref flags);
                 if (status)
                 {
-                    if ((flags & (UInt16)4) != (UInt16)4)
+                    if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) != (UInt16)instrumentInformation.FACTORY_MODE)
                     {
                         cellSet = true;
                     }
@@ -731,7 +731,7 @@ namespace Support_900
             if (status)
             {
                 // The bit with value 1 is the one reported as the Bluetooth status.
-                if ((flags & (UInt16)1) == (UInt16)1)
+                if ((flags & (UInt16)instrumentInformation.BLUETOOTH_ON) == (UInt16)instrumentInformation.BLUETOOTH_ON)
                 {
                     bluetoothStatus = true;
                 }
