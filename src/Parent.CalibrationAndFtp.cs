@@ -861,19 +861,19 @@ namespace Support_900
                     {
                         case "DIR":
                             Logger.Log("Checking files on FTP server");
-                            worker.ReportProgress(1, "Checking files on FTP server");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Checking files on FTP server");
                             if (fc.Dir() == true)
                             {
-                                worker.ReportProgress(0, "Directory of site " + settings.ftpAddress + "/" + settings.ftpDirectory + ":" + Environment.NewLine + Environment.NewLine + fc.ftp_response_string);
+                                worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Directory of site " + settings.ftpAddress + "/" + settings.ftpDirectory + ":" + Environment.NewLine + Environment.NewLine + fc.ftp_response_string);
                                 if (fc.error_code != 0)
                                 {
                                     Logger.Log("FTP error code = " + fc.error_code);
-                                    worker.ReportProgress(0, "ERROR CODE = " + fc.error_code);
-                                    worker.ReportProgress(3, "");
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "ERROR CODE = " + fc.error_code);
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_FTP_UNAVAILABLE, "");
                                 }
 
                                 else
-                                    worker.ReportProgress(2, "");
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_FTP_AVAILABLE, "");
                                 // e.Result is overwritten by every command, so the completed
                                 // handler shows only the last command's message.
                                 e.Result = "FTP DIR - command processed";
@@ -887,13 +887,13 @@ namespace Support_900
                                 {
 
                                     Logger.Log("FTP DIR - Directory does not exist on server, creating" + settings.ftpDirectory);
-                                    worker.ReportProgress(0, "FTP DIR - Directory does not exist on server, creating " + settings.ftpDirectory);
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "FTP DIR - Directory does not exist on server, creating " + settings.ftpDirectory);
                                     Logger.Log("Attempting to build directory structure on FTP server");
-                                    worker.ReportProgress(1, "Attempting to build directory structure on FTP server");
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Attempting to build directory structure on FTP server");
                                     if (fc.Mkdir() == false)
                                     {
                                         Logger.Log("Unable to create directory structure on FTP server");
-                                        worker.ReportProgress(0, "Unable to create directory structure on FTP server");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Unable to create directory structure on FTP server");
                                         // Returning ends DoWork, so no later command in the list
                                         // runs and e.Result keeps whatever the previous command
                                         // set.
@@ -902,15 +902,15 @@ namespace Support_900
                                     else
                                     {
                                         Logger.Log("Successfully build FTP directory structure");
-                                        worker.ReportProgress(1, "Successfully built FTP directory structure");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Successfully built FTP directory structure");
 
 
                                         Logger.Log("Result of Mkdir = " + fc.ftp_response_string);
-                                        worker.ReportProgress(0, "Result of Mkdir = " + fc.ftp_response_string);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Result of Mkdir = " + fc.ftp_response_string);
                                         if (fc.Dir() == false)
                                         {
                                             Logger.Log("FTP DIR - Creation of directory on FTP server failed");
-                                            worker.ReportProgress(0, "FTP DIR - Creation of directory on FTP server failed");
+                                            worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "FTP DIR - Creation of directory on FTP server failed");
                                             return;
                                         }
                                     }
@@ -920,7 +920,7 @@ namespace Support_900
                                     if (fc.error_code != 0)
                                     {
                                         Logger.Log("Unhandled FTP error - " + fc.error_code);
-                                        worker.ReportProgress(3, "");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_FTP_UNAVAILABLE, "");
                                     }
                                     // 530 is the FTP not-logged-in reply. The whole run stops
                                     // here, skipping later commands, while other errors fall
@@ -932,16 +932,16 @@ namespace Support_900
                                 }
                                 // Reached after a successful retry or an error other than 530, so
                                 // the listing may be empty and the error code is shown with it.
-                                worker.ReportProgress(0, "Directory of site " + settings.ftpAddress + "/" + settings.ftpDirectory + ":" + Environment.NewLine + Environment.NewLine + fc.ftp_response_string);
+                                worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Directory of site " + settings.ftpAddress + "/" + settings.ftpDirectory + ":" + Environment.NewLine + Environment.NewLine + fc.ftp_response_string);
                                 if (fc.error_code != 0)
                                 {
                                     Logger.Log("FTP error code = " + fc.error_code);
-                                    worker.ReportProgress(0, "ERROR CODE = " + fc.error_code);
-                                    worker.ReportProgress(3, "");
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "ERROR CODE = " + fc.error_code);
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_FTP_UNAVAILABLE, "");
                                 }
 
                                 else
-                                    worker.ReportProgress(2, "");
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_FTP_AVAILABLE, "");
 
                                 e.Result = "FTP DIR - command processed";
                             }
@@ -949,21 +949,21 @@ namespace Support_900
 
                         case "PENDING":
                             Logger.Log("Searching for pending FTP files");
-                            worker.ReportProgress(1, "Searching for pending FTP files");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Searching for pending FTP files");
                             // Throws if the outbox folder does not exist. An empty folder lists
                             // nothing and reports 0 files.
                             filePaths = Directory.GetFiles(ftp.outboxDirectory);
 
                             Logger.Log("Pending files:");
-                            worker.ReportProgress(0, "Pending files:" + Environment.NewLine);
+                            worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Pending files:" + Environment.NewLine);
                             foreach (String filename in filePaths)
                             {
                                 Logger.Log(Path.GetFileName(filename));
-                                worker.ReportProgress(0, Path.GetFileName(filename));
+                                worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, Path.GetFileName(filename));
                             }
                             e.Result = "End of pending files list";
                             Logger.Log("Files waiting for FTP transfer: " + filePaths.Length);
-                            worker.ReportProgress(1, "Files waiting for FTP transfer: " + filePaths.Length);
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Files waiting for FTP transfer: " + filePaths.Length);
                             break;
 
                         case "UPLOAD":
@@ -971,7 +971,7 @@ namespace Support_900
                             // UPLOAD again sends them again.
                             numFilesUploaded = 0;
                             Logger.Log("Uploading files to FTP server");
-                            worker.ReportProgress(1, "Uploading files to FTP server");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Uploading files to FTP server");
                             filePaths = Directory.GetFiles(ftp.outboxDirectory);
                             foreach (String FullFileName in filePaths)
                             {
@@ -980,27 +980,27 @@ namespace Support_900
                                 {
                                     Logger.Log("Uploading " + Path.GetFileName(FullFileName));
                                     Logger.Log("full file name is " + FullFileName);
-                                    worker.ReportProgress(0, "Uploading " + Path.GetFileName(FullFileName));
-                                    worker.ReportProgress(0, "full file name is " + FullFileName);
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Uploading " + Path.GetFileName(FullFileName));
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "full file name is " + FullFileName);
                                     if (fc.Upload(FullFileName) == true)
                                     {
                                         numFilesUploaded = numFilesUploaded + 1;
-                                        worker.ReportProgress(1, numFilesUploaded.ToString() + " files transferred to FTP server");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, numFilesUploaded.ToString() + " files transferred to FTP server");
                                         Logger.Log(numFilesUploaded.ToString() + " files transferred to FTP server");
                                     }
                                     else
                                     {
                                         Logger.Log("Failed to upload file " + FullFileName);
-                                        worker.ReportProgress(0, "Failed to upload file " + FullFileName);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Failed to upload file " + FullFileName);
                                         Logger.Log("Error = " + fc.error_message);
-                                        worker.ReportProgress(0, fc.error_message);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, fc.error_message);
                                     }
                                 }
                             }
 
                             if (numFilesUploaded == 0)
                             {
-                                worker.ReportProgress(1, "No files transferred to FTP server");
+                                worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "No files transferred to FTP server");
                             }
                             e.Result = "Upload complete";
                             break;
@@ -1008,27 +1008,27 @@ namespace Support_900
                         case "UPLOADDEL":
 
                             Logger.Log("Uploading files to FTP server");
-                            worker.ReportProgress(1, "Uploading files to FTP server");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Uploading files to FTP server");
                             filePaths = Directory.GetFiles(ftp.outboxDirectory);
                             foreach (String FullFileName in filePaths)
                             {
                                 if (exitThread == false)
                                 {
                                     Logger.Log("Uploading " + Path.GetFileName(FullFileName));
-                                    worker.ReportProgress(0, "Uploading " + Path.GetFileName(FullFileName));
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Uploading " + Path.GetFileName(FullFileName));
                                     if (fc.Upload(FullFileName) == false)
                                     {
                                         Logger.Log("Failed to upload file " + FullFileName);
                                         Logger.Log("Error = " + fc.error_message);
 
-                                        worker.ReportProgress(0, "Failed to upload file " + FullFileName);
-                                        worker.ReportProgress(1, "Failed to upload file " + Path.GetFileName(FullFileName));
-                                        worker.ReportProgress(0, fc.error_message);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Failed to upload file " + FullFileName);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Failed to upload file " + Path.GetFileName(FullFileName));
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, fc.error_message);
                                     }
                                     else
                                     {
                                         Logger.Log("Removing sent file from outbox");
-                                        worker.ReportProgress(1, "Removing sent file from outbox");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Removing sent file from outbox");
                                         // A file is deleted only after its upload succeeds, and
                                         // failed files stay in the outbox for the next run.
                                         File.Delete(FullFileName);
@@ -1048,27 +1048,27 @@ namespace Support_900
                                 break;
                             }
                             Logger.Log("Uploading files to web server");
-                            worker.ReportProgress(1, "Uploading files to web server");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Uploading files to web server");
                             filePaths = Directory.GetFiles(ftp.outboxWebDirectory);
                             foreach (String FullFileName in filePaths)
                             {
                                 if (exitThread == false)
                                 {
                                     Logger.Log("Uploading " + Path.GetFileName(FullFileName));
-                                    worker.ReportProgress(0, "Uploading " + Path.GetFileName(FullFileName));
+                                    worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Uploading " + Path.GetFileName(FullFileName));
                                     if (fc.UploadWeb(FullFileName) == false)
                                     {
                                         Logger.Log("Failed to upload file " + FullFileName);
                                         Logger.Log("Error = " + fc.error_message);
 
-                                        worker.ReportProgress(0, "Failed to upload file " + FullFileName);
-                                        worker.ReportProgress(1, "Failed to upload file " + Path.GetFileName(FullFileName));
-                                        worker.ReportProgress(0, fc.error_message);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, "Failed to upload file " + FullFileName);
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Failed to upload file " + Path.GetFileName(FullFileName));
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_DEBUG_OUTPUT, fc.error_message);
                                     }
                                     else
                                     {
                                         Logger.Log("Removing sent file from outweb");
-                                        worker.ReportProgress(1, "Removing sent file from outweb");
+                                        worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Removing sent file from outweb");
                                         File.Delete(FullFileName);
                                     }
                                 }
@@ -1078,7 +1078,7 @@ namespace Support_900
 
                         default:
                             Logger.Log("Unsupported FTP command - " + command);
-                            worker.ReportProgress(1, "Unsupported FTP command encountered");
+                            worker.ReportProgress((int)ProgressType.PROGRESS_STATUS_UPDATE, "Unsupported FTP command encountered");
                             e.Result = "Unknown FTP process request";
                             break;
                     }

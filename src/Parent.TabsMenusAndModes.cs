@@ -23,13 +23,13 @@ namespace Support_900
         {
             switch (e.ProgressPercentage)
             {
-                case 0:
+                case (int)ProgressType.PROGRESS_DEBUG_OUTPUT:
                     {
                         if (e.UserState != null)
                             dprint(e.UserState.ToString());
                         break;
                     }
-                case 1:
+                case (int)ProgressType.PROGRESS_STATUS_UPDATE:
                     {
                         ftpStatusTX.Text = "        " + e.UserState.ToString();
                         // The status line gets 50 animation ticks before it is cleared, and the
@@ -39,14 +39,14 @@ namespace Support_900
                         animationTimer.Start();
                         break;
                     }
-                case 2:
+                case (int)ProgressType.PROGRESS_FTP_AVAILABLE:
                     {
                         ftpWorking = true;
                         update_ftp_status_image(ftpWorking);
                         Logger.Log("FTP available");
                         break;
                     }
-                case 3:
+                case (int)ProgressType.PROGRESS_FTP_UNAVAILABLE:
                     {
                         ftpWorking = false;
                         update_ftp_status_image(ftpWorking);
