@@ -273,9 +273,9 @@ namespace Support_900
                             keydone = true;
                             // An emptied box gets saveText back before validation. This way
                             // Validator checks the prior value instead of an empty string.
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
 
@@ -326,9 +326,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                             if (!Validator(sender))
@@ -379,9 +379,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                      
@@ -443,9 +443,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                             if (!Validator(sender))
@@ -509,9 +509,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                          
@@ -576,9 +576,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
                    
                             if (!Validator(sender))

@@ -697,7 +697,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 // The wet and dry limits live on AdvancedSetup; the other fields below pin
@@ -720,7 +720,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = AdvancedSetup;
@@ -739,7 +739,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -758,7 +758,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -777,7 +777,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -796,7 +796,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -815,7 +815,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -834,7 +834,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -853,7 +853,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -872,7 +872,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -891,7 +891,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -910,7 +910,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -929,7 +929,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -956,7 +956,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -975,7 +975,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -994,7 +994,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1013,7 +1013,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1032,7 +1032,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1051,7 +1051,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1070,7 +1070,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1089,7 +1089,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
