@@ -120,7 +120,6 @@ namespace Support_900
         private void SuckBackLevelTB_Leave_1(object sender, EventArgs e)
         {
             if (((TextBox)sender).Text == "") ((TextBox)sender).Text = saveText;
-            if (((TextBox)sender).Text == "") ((TextBox)sender).Text = saveText;
             // On failure fixErrTab points at AdvancedSetup, and a passing value clears it, so it
             // reflects only the last field left.
             if (Validator(sender) == false)
@@ -414,7 +413,7 @@ namespace Support_900
 
             unitsOut = Converter.convertFloatStrToIntegerStrBasedOnUnitsHighResolution(calibrationSTD.Text, calibrationUnitsCB.SelectedIndex);
 
-            strArray[5] = Convert.ToString(unitsOut);   // Check concentration
+            strArray[5] = unitsOut;   // Check concentration
 
             // The loop leaves i at numOfFields - 1, so the line below appends the last field
             // without a trailing comma.
@@ -480,7 +479,7 @@ namespace Support_900
 
             unitsOut = Converter.convertFloatStrToIntegerStrBasedOnUnitsHighResolution(calibrationSTD.Text, calibrationUnitsCB.SelectedIndex);
 
-            strArray[5] = Convert.ToString(unitsOut);   // Check concentration
+            strArray[5] = unitsOut;   // Check concentration
 
 
             for (i = 0; i < numOfFields - 1; i++)

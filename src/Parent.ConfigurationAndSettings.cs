@@ -125,7 +125,7 @@ namespace Support_900
                         catch (System.Exception excep)
                         {
                             MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                            MessageBox.Show(excep.Message.ToString());
+                            MessageBox.Show(excep.Message);
                             return false;
                         }
                     }
@@ -321,7 +321,7 @@ namespace Support_900
                 catch (System.Exception excep)
                 {
                     MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                    MessageBox.Show(excep.Message.ToString());
+                    MessageBox.Show(excep.Message);
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
         void SaveDefaultData()
@@ -463,7 +463,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
 
@@ -696,7 +696,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
 

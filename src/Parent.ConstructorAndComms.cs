@@ -613,7 +613,7 @@ namespace Support_900
                             // For example, flags 17 (0x11) becomes 21 (0x15) and is stored back as
                             // the decimal string "21".
                             flags |= (UInt16)instrumentInformation.FACTORY_MODE;
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flags));
+                            infoPageParser.Flags = Convert.ToString(flags);
                             status = setInfoBlock();
                         }
                     }
@@ -680,7 +680,7 @@ namespace Support_900
                             // written and status stays true.
                             mask = 0xFFFB;
                             flags &= mask;
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flags));
+                            infoPageParser.Flags = Convert.ToString(flags);
                             status = setInfoBlock();
                         }
                     }

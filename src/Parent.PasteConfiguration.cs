@@ -248,7 +248,7 @@ namespace Support_900
                 commsTimeOut.Enabled = false;
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
                 // The message names the identifier that failed and the local zone chosen instead.
-                MessageBox.Show("Time zone " + "\n" + nameOfZone + "\n" + "not found on system " + "\n" + "Time zone set to " + "\n" + System.TimeZone.CurrentTimeZone.StandardName.ToString(), "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Time zone " + "\n" + nameOfZone + "\n" + "not found on system " + "\n" + "Time zone set to " + "\n" + System.TimeZone.CurrentTimeZone.StandardName, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {

@@ -903,7 +903,7 @@ bool getTimeZoneConfiguration()
 
                 if (df == true)
                 {
-                    if ((flagsVal & unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE)) != unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE))
+                    if ((flagsVal & (ushort)instrumentInformation.EVALUATION_MODE) != (ushort)instrumentInformation.EVALUATION_MODE)
                     {
                         evalMode = true;
                     }
@@ -915,7 +915,7 @@ bool getTimeZoneConfiguration()
                             // Clears only the evaluation bit. The unchecked casts keep the
                             // complement within 16 bits.
                             flagsVal &= unchecked((ushort)~(ushort)instrumentInformation.EVALUATION_MODE);
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flagsVal));
+                            infoPageParser.Flags = Convert.ToString(flagsVal);
                             df = setInfoBlock();
                         }
                     }

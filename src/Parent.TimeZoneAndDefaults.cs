@@ -229,7 +229,7 @@ namespace Support_900
                 PreviousTimeZoneCheckBoxIndex = TimeZoneCB.SelectedIndex;
                 timeZoneChanged = true;
                 timeZoneConfig.TzDstStandardIdentifier = zones[TimeZoneCB.SelectedIndex].Id;
-                standardNameTextBox.Text = zones[TimeZoneCB.SelectedIndex].Id.ToString();
+                standardNameTextBox.Text = zones[TimeZoneCB.SelectedIndex].Id;
             }
 
             TimeZoneInfo zoneInfo = TimeZoneInfo.FindSystemTimeZoneById(zones[TimeZoneCB.SelectedIndex].Id);
