@@ -384,7 +384,7 @@ namespace Support_900
         /// Shows the print dialog and prints the one-page settings report drawn by
         /// printDoc_PrintPage.
         /// </summary>
-        public void Test()
+        public void PrintConfiguration()
         {
             printDoc.DefaultPageSettings.Landscape = false;
             // PrintDocument margins are in hundredths of an inch, so 10 is 0.1 inch.

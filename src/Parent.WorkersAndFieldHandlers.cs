@@ -474,7 +474,7 @@ namespace Support_900
 
         private void printConfigToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Test();
+            PrintConfiguration();
         }
 
         /// <summary>
