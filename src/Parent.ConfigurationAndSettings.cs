@@ -295,7 +295,7 @@ namespace Support_900
                             if (connectedDevice.IsThisATaiwanInstrument)
                             {
                                 GetCustomData();
-                                pastCustomData();
+                                pasteCustomData();
                                 progress.CustomeBlockUploadedOk = true;
                             }
 

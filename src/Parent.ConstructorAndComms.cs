@@ -124,7 +124,7 @@ namespace Support_900
         bool instrumentReportsConfigurationError = false;
         TimeZoneConfigParser timeZoneConfig = new TimeZoneConfigParser();
         ClockParser clockRead = new ClockParser();
-        int PreviousTimeZoneCheckBoxIndex = -1;
+        int PreviousTimeZoneIndex = -1;
         WetCurveParser wetCurveParser = new WetCurveParser();
         DryCurveParser dryCurveParser = new DryCurveParser();
         Custom_Block_Parser CFGCustom = new Custom_Block_Parser();

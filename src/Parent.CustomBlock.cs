@@ -24,7 +24,7 @@ namespace Support_900
         /// <summary>
         /// Reverse of ripCustomData. It moves the values held in CFGCustom back into CFGParserA.
         /// </summary>
-        private void pastCustomData()
+        private void pasteCustomData()
         {
             CFGParserA.SendCustomBlockWithConfig = CFGCustom.SendCustomBlockWithConfig;
             CFGParserA.NumberOfCopies = CFGCustom.NumberOfCopies;

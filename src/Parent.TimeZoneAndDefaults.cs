@@ -224,9 +224,9 @@ namespace Support_900
             }
 
             // only take over the zone details when the selection has changed
-            if (PreviousTimeZoneCheckBoxIndex != TimeZoneCB.SelectedIndex)
+            if (PreviousTimeZoneIndex != TimeZoneCB.SelectedIndex)
             {
-                PreviousTimeZoneCheckBoxIndex = TimeZoneCB.SelectedIndex;
+                PreviousTimeZoneIndex = TimeZoneCB.SelectedIndex;
                 timeZoneChanged = true;
                 timeZoneConfig.TzDstStandardIdentifier = zones[TimeZoneCB.SelectedIndex].Id;
                 standardNameTextBox.Text = zones[TimeZoneCB.SelectedIndex].Id;
