@@ -152,7 +152,7 @@ namespace Support_900
         }
         void SendTimeDate(string Timestring, bool keepMutex)
         {
-            char[] DateTime = new char[20];
+            char[] timeDate = new char[20];
             Byte[] lTimeDateObject = new byte[200];
             int lObjectLength = 0;
             int i;
@@ -168,33 +168,33 @@ namespace Support_900
 
             PacketReceived = false;
 
-            for (i = 0; i < TimeDateLength - 1; i++) DateTime[i] = ',';
+            for (i = 0; i < TimeDateLength - 1; i++) timeDate[i] = ',';
 
             for (i = 0; i < TimeDateLength - 1; i++)
             {
                 switch (sFormat[i])
                 {
                     case 'y':
-                        DateTime[Year++] = Timestring[i];
+                        timeDate[Year++] = Timestring[i];
                         break;
                     case 'M':
-                        DateTime[Month++] = Timestring[i];
+                        timeDate[Month++] = Timestring[i];
                         break;
                     case 'd':
-                        DateTime[Day++] = Timestring[i];
+                        timeDate[Day++] = Timestring[i];
                         break;
                     case 'H':
-                        DateTime[Hour++] = Timestring[i];
+                        timeDate[Hour++] = Timestring[i];
                         break;
                     case 'm':
-                        DateTime[Minutes++] = Timestring[i];
+                        timeDate[Minutes++] = Timestring[i];
                         break;
                     case 's':
-                        DateTime[Seconds++] = Timestring[i];
+                        timeDate[Seconds++] = Timestring[i];
                         break;
                 }
             }
-            lTimeDateObject = System.Text.Encoding.ASCII.GetBytes(DateTime);
+            lTimeDateObject = System.Text.Encoding.ASCII.GetBytes(timeDate);
 
             Array.Resize(ref lTimeDateObject, lTimeDateObject.Length + 1);
             lObjectLength = lTimeDateObject.Length;

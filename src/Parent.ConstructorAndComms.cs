@@ -593,7 +593,7 @@ namespace Support_900
 
             if (getInfoBlock())
             {
-                bool cellSet = false;
+                bool factoryModeSet = false;
                 UInt16 flags = 0;
 
                 status = getInformationFlags(ref flags);
@@ -603,12 +603,12 @@ namespace Support_900
                     // flag read, so the caller still reports the mode as set.
                     if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) == (UInt16)instrumentInformation.FACTORY_MODE)
                     {
-                        cellSet = true;
+                        factoryModeSet = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (!cellSet)
+                        if (!factoryModeSet)
                         {
                             // For example, flags 17 (0x11) becomes 21 (0x15) and is stored back as
                             // the decimal string "21".
@@ -659,7 +659,7 @@ namespace Support_900
 
             if (getInfoBlock())
             {
-                bool cellSet = false;
+                bool factoryModeClear = false;
                 UInt16 flags = 0;
 
                 status = getInformationFlags(ref flags);
@@ -667,12 +667,12 @@ namespace Support_900
                 {
                     if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) != (UInt16)instrumentInformation.FACTORY_MODE)
                     {
-                        cellSet = true;
+                        factoryModeClear = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (!cellSet)
+                        if (!factoryModeClear)
                         {
                             UInt16 mask = 0;
                             // 0xFFFB clears only the bit with value 4. For example, 21 (0x15) AND

@@ -25,7 +25,7 @@ namespace Support_900
         /// </summary>
         private void requestCustomerDatabase(ref ApplicationSetup aSetup, bool show_form, bool send_to_ftp, bool delete_database, bool warn_before_delete)
         {
-            string ss = "";
+            string fileHeaders = "";
 
             SendDebugOff();
             // Legacy mode makes ReadServiceDatabase stop at EraseTag + 1 and report an empty
@@ -36,7 +36,7 @@ namespace Support_900
             {
                 if (ReadServiceDatabase())
                 {
-                    ServiceDatabaseForm serviceDatabaseForm = new ServiceDatabaseForm(ref ss, ref Support_900.Parent.applicationSetup, ref dbRecords,
+                    ServiceDatabaseForm serviceDatabaseForm = new ServiceDatabaseForm(ref fileHeaders, ref Support_900.Parent.applicationSetup, ref dbRecords,
                         infoPageParser.DepartmentNameLine1, infoPageParser.DepartmentNameLine2, infoPageParser.DepartmentNameLine3, false, SDBDatabase);
 
                     if (send_to_ftp)
@@ -117,7 +117,7 @@ namespace Support_900
         /// </summary>
         private void requestServiceDatabase()
         {   
-           string ss = "";
+           string fileHeaders = "";
 
             SendDebugOff();
             setSDBMode(RegimeServiceDatabase.RETRIEVE_SDB_DIAG);
@@ -126,7 +126,7 @@ namespace Support_900
             {
                 if (ReadServiceDatabase())
                 {
-                    ServiceDatabaseForm serviceDatabaseForm = new ServiceDatabaseForm(ref ss, ref Support_900.Parent.applicationSetup, ref dbRecords,
+                    ServiceDatabaseForm serviceDatabaseForm = new ServiceDatabaseForm(ref fileHeaders, ref Support_900.Parent.applicationSetup, ref dbRecords,
                         infoPageParser.DepartmentNameLine1, infoPageParser.DepartmentNameLine2, infoPageParser.DepartmentNameLine3, false, SDBDatabase);
                     serviceDatabaseForm.ShowDialog();
                     DatabaseProgressSS.Text = "";
@@ -317,7 +317,7 @@ namespace Support_900
                         // Reading tags 50 down to 10 is 41 records, so i passes 40 and the maximum
                         // is raised to keep Value within range.
                         DBProgress.Maximum = System.Math.Abs(nxt - end);
-                        int anInt = -1;
+                        int step = -1;
                         done = false;
 
                         while (!done)
@@ -340,8 +340,8 @@ namespace Support_900
                                     }
                                 }
 
-                                // anInt is -1, so tags are walked downward from newest to oldest.
-                                nxt = nxt + anInt;
+                                // step is -1, so tags are walked downward from newest to oldest.
+                                nxt = nxt + step;
                                 i++;
                                 if (i > DBProgress.Maximum)
                                     DBProgress.Maximum = i;

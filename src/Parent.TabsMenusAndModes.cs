@@ -761,12 +761,12 @@ bool getTimeZoneConfiguration()
 
             if (getInfoBlock())
             {
-                bool df = false, factoryModeStatus = false;
-                df = getFactoryModeStatus(ref factoryModeStatus);
+                bool status = false, factoryModeStatus = false;
+                status = getFactoryModeStatus(ref factoryModeStatus);
 
                 // The icon is enabled only when the info block read, the status read and the
                 // status itself are all true.
-                if ((df == true)&( factoryModeStatus == true))
+                if ((status == true)&( factoryModeStatus == true))
                 {
                     factoryModetoolStripStatusIcon.Enabled = true;
                 }
@@ -828,15 +828,15 @@ bool getTimeZoneConfiguration()
         /// </summary>
         bool setEvaluationMode_ON()
         {
-            bool df = false;
+            bool status = false;
 
             if (getInfoBlock())
             {
                 bool evalMode = false;
                 ushort flagsVal = 0;
-                df = getInformationFlags(ref flagsVal);
+                status = getInformationFlags(ref flagsVal);
 
-                if (df == true)
+                if (status == true)
                 {
                     if ((flagsVal & (ushort)instrumentInformation.EVALUATION_MODE) == (ushort)instrumentInformation.EVALUATION_MODE)
                     {
@@ -852,14 +852,14 @@ bool getTimeZoneConfiguration()
                         if (evalMode == false)
                         {
                             infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flagsVal | (ushort)instrumentInformation.EVALUATION_MODE));
-                            df = setInfoBlock();
+                            status = setInfoBlock();
                         }
                     }
                 }
                 else
-                    df = false;
+                    status = false;
             }
-            return df;
+            return status;
         }
 
 
@@ -893,37 +893,37 @@ bool getTimeZoneConfiguration()
         /// </summary>
         bool setEvaluationMode_OFF()
         {
-            bool df = false;
+            bool status = false;
 
             if (getInfoBlock())
             {
-                bool evalMode = false;
+                bool evalModeClear = false;
                 ushort flagsVal = 0;
-                df = getInformationFlags(ref flagsVal);
+                status = getInformationFlags(ref flagsVal);
 
-                if (df == true)
+                if (status == true)
                 {
                     if ((flagsVal & (ushort)instrumentInformation.EVALUATION_MODE) != (ushort)instrumentInformation.EVALUATION_MODE)
                     {
-                        evalMode = true;
+                        evalModeClear = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (evalMode == false)
+                        if (evalModeClear == false)
                         {
                             // Clears only the evaluation bit. The unchecked casts keep the
                             // complement within 16 bits.
                             flagsVal &= unchecked((ushort)~(ushort)instrumentInformation.EVALUATION_MODE);
                             infoPageParser.Flags = Convert.ToString(flagsVal);
-                            df = setInfoBlock();
+                            status = setInfoBlock();
                         }
                     }
                 }
                 else
-                    df = false;
+                    status = false;
             }
-            return df;
+            return status;
         }
 
         private void clearEvaluationModeToolStripMenuItem_click(object sender, EventArgs e)

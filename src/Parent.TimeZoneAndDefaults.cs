@@ -913,7 +913,7 @@ namespace Support_900
 
             string tlowd = String.Format("Value too small - must be between {0} and {1}", lower, higher);
 
-            string thigh = String.Format("The value should be a whole number.", new object[] { });
+            string twhole = String.Format("The value should be a whole number.", new object[] { });
             string notText = String.Format("This should have a value.", new object[] { });
 
             // exit if the value is null, so that its still possible to save the file
@@ -959,7 +959,7 @@ namespace Support_900
                     tb.BackColor = Color.LightCoral;
                     badData_DisableOperations();
                     MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                    MessageBox.Show(thigh, "Validation Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(twhole, "Validation Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     isNum = false;
                 }
                 else // it was For some reason a converted number into a double.

@@ -246,7 +246,7 @@ namespace Support_900
         /// length at which a new key restarts the entry. Enter validates the field and records the
         /// tab to return to in fixErrTab, or clears it when the value is valid.
         /// </summary>
-        private void filterKeypress(object sender, KeyPressEventArgs e, uint fieldTType, uint oaLength, uint decPlaces)
+        private void filterKeypress(object sender, KeyPressEventArgs e, uint fieldType, uint oaLength, uint decPlaces)
         {
             // PurgePipe is called for every key, before any filtering or validation.
             PurgePipe(sender, e);
@@ -254,9 +254,9 @@ namespace Support_900
 
 
 
-            // A fieldTType outside 0 to 5 matches no case. The key then passes through unfiltered
+            // A fieldType outside 0 to 5 matches no case. The key then passes through unfiltered
             // because e.Handled keeps its default of false.
-            switch (fieldTType)
+            switch (fieldType)
             {
 
 

@@ -574,7 +574,7 @@ namespace Support_900
         //============================================================================
         {
             bool first = true;
-            string cleanup = "";
+            string fileHeaders = "";
 
             OpenFileDialog openDialog = new OpenFileDialog();
             openDialog.Filter = "Service Database | *.csv";
@@ -586,14 +586,14 @@ namespace Support_900
             dbClearList();
             if (result == DialogResult.OK)
             {
-                // An empty file leaves cleanup as "" and adds no records.
+                // An empty file leaves fileHeaders as "" and adds no records.
                 foreach (string s in File.ReadLines(file))
                 {
                     s.Replace('\n', '\r');
                     if (first == true)
                     {
                         first = false;
-                        cleanup = s;
+                        fileHeaders = s;
                     }
                     else
                         ReadServiceDatabaseRecordReceived(s);
@@ -601,7 +601,7 @@ namespace Support_900
 
                 // The viewer is modal. The status texts are cleared and the form is disposed only
                 // after it closes.
-                ServiceDatabaseForm recvRecords = new ServiceDatabaseForm(ref cleanup, ref applicationSetup, ref dbRecords, " ", " ", " ", true, SDBDatabase);
+                ServiceDatabaseForm recvRecords = new ServiceDatabaseForm(ref fileHeaders, ref applicationSetup, ref dbRecords, " ", " ", " ", true, SDBDatabase);
                 recvRecords.ShowDialog();
                 DatabaseProgressSS.Text = "";  // now clear the status of the database processing
                 DBProgressStatus.Text = " ";
