@@ -179,7 +179,7 @@ namespace Support_900
             // end this wait early. SetTimeOut comes first so the timeout covers the whole
             // exchange.
             receivedSDBMetaData = false;
-            VCP.sendCommand(VCP.COMMAND_GET_SDB_META_DATA, null, 0);//2d send the get meta data command
+            VCP.sendCommand(VCP.COMMAND_GET_SDB_META_DATA, null, 0);// send the get meta data command
            
             while ((receivedSDBMetaData == false) && (CommsTimeOutFlag == false))
             {
