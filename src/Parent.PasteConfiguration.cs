@@ -520,10 +520,10 @@ namespace Support_900
             BarometricCompensationCHC.Checked = CFGParserB.BarometricCompensationCHK;
 
             //yymmdd_rb.Checked
-            ddmmyy_rb.Checked = (CFGParserB.DateFormat == 0);
+            ddmmyy_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatDayMonthYear);
             // Each button is assigned, so a DateFormat outside 0..2 leaves all three unchecked.
-            mmddyy_rb.Checked = (CFGParserB.DateFormat == 1);
-            yymmdd_rb.Checked = (CFGParserB.DateFormat == 2);
+            mmddyy_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatMonthDayYear);
+            yymmdd_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatYearMonthDay);
 
             // The conversion uses the raw units value from CFGParserA, not the UnitsCB selection,
             // so it runs even when the units index was reported out of range above.

@@ -225,15 +225,15 @@ namespace Support_900
             CFGParserA.BarometricCompensationCHK = CFGParserB.BarometricCompensationCHK = this.BarometricCompensationCHC.Checked;
             if ( this.ddmmyy_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 0;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatDayMonthYear;
             }
             if (this.mmddyy_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 1;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatMonthDayYear;
             }
             if (this.yymmdd_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 2;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatYearMonthDay;
             }
             CFGParserA.Standard_x_10K = CFGParserB.Standard_x_10K = Converter.convertFloatStrToIntegerStrBasedOnUnitsHighResolution(StandardValue.Text, this.UnitsCB.SelectedIndex);
             CFGParserA.ServiceSetByCalibration = CFGParserB.ServiceSetByCalibration = this.serviceResetByCalibrationRB.Checked;
