@@ -137,8 +137,7 @@ namespace Support_900
                 CFGParserA.flags_A = Convert.ToString(Convert.ToUInt16(CFGParserA.flags_A) | 16384);
             }
             this.memoTB.SelectAll();
-            string s = this.memoTB.Text; ;
-            CFGParserA.Memo = s;
+            CFGParserA.Memo = this.memoTB.Text;
 
             CFGParserA.MouthpieceBands1Active = CFGBandFormatter.MouthpieceBands1Active = Convert.ToString(Convert.ToInt16(this.chkMouthpieceBand1Active.Checked));
             CFGParserA.MouthpieceBands1Display = CFGBandFormatter.MouthpieceBands1Display = Convert.ToString(this.comMouthpieceBand1Display.SelectedIndex);
