@@ -248,7 +248,7 @@ namespace Support_900
                 commsTimeOut.Enabled = false;
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
                 // The message names the identifier that failed and the local zone chosen instead.
-                MessageBox.Show("Time zone " + "\n" + nameOfZone + "\n" + "not found on system " + "\n" + "Time zone set to " + "\n" + System.TimeZone.CurrentTimeZone.StandardName.ToString(), "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Time zone " + "\n" + nameOfZone + "\n" + "not found on system " + "\n" + "Time zone set to " + "\n" + System.TimeZone.CurrentTimeZone.StandardName, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -262,7 +262,7 @@ namespace Support_900
                 }
                 else
                 {
-                    timeZoneHasDSTcheckBox.Checked = ((Convert.ToUInt16(timeZoneConfig.TzFlags) & 0X1) == 0X1);
+                    timeZoneHasDSTcheckBox.Checked = ((Convert.ToUInt16(timeZoneConfig.TzFlags) & TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST) == TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST);
                 }
             }
 
@@ -520,10 +520,10 @@ namespace Support_900
             BarometricCompensationCHC.Checked = CFGParserB.BarometricCompensationCHK;
 
             //yymmdd_rb.Checked
-            ddmmyy_rb.Checked = (CFGParserB.DateFormat == 0);
+            ddmmyy_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatDayMonthYear);
             // Each button is assigned, so a DateFormat outside 0..2 leaves all three unchecked.
-            mmddyy_rb.Checked = (CFGParserB.DateFormat == 1);
-            yymmdd_rb.Checked = (CFGParserB.DateFormat == 2);
+            mmddyy_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatMonthDayYear);
+            yymmdd_rb.Checked = (CFGParserB.DateFormat == Constants.dateFormatYearMonthDay);
 
             // The conversion uses the raw units value from CFGParserA, not the UnitsCB selection,
             // so it runs even when the units index was reported out of range above.

@@ -246,7 +246,7 @@ namespace Support_900
         /// length at which a new key restarts the entry. Enter validates the field and records the
         /// tab to return to in fixErrTab, or clears it when the value is valid.
         /// </summary>
-        private void filterKeypress(object sender, KeyPressEventArgs e, uint fieldTType, uint oaLength, uint decPlaces)
+        private void filterKeypress(object sender, KeyPressEventArgs e, uint fieldType, uint oaLength, uint decPlaces)
         {
             // PurgePipe is called for every key, before any filtering or validation.
             PurgePipe(sender, e);
@@ -254,9 +254,9 @@ namespace Support_900
 
 
 
-            // A fieldTType outside 0 to 5 matches no case. The key then passes through unfiltered
+            // A fieldType outside 0 to 5 matches no case. The key then passes through unfiltered
             // because e.Handled keeps its default of false.
-            switch (fieldTType)
+            switch (fieldType)
             {
 
 
@@ -273,9 +273,9 @@ namespace Support_900
                             keydone = true;
                             // An emptied box gets saveText back before validation. This way
                             // Validator checks the prior value instead of an empty string.
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
 
@@ -326,9 +326,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                             if (!Validator(sender))
@@ -379,9 +379,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                      
@@ -443,9 +443,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                             if (!Validator(sender))
@@ -509,9 +509,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
 
                          
@@ -576,9 +576,9 @@ namespace Support_900
                         {
                             e.Handled = true;
                             keydone = true;
-                            if (((TextBox)sender).Text == "") // if the textbox has been backspaced to zero - restore its prior value
+                            if (txb.Text == "") // if the textbox has been backspaced to zero - restore its prior value
                             {
-                                ((TextBox)sender).Text = saveText;
+                                txb.Text = saveText;
                             }
                    
                             if (!Validator(sender))

@@ -124,7 +124,7 @@ namespace Support_900
         bool instrumentReportsConfigurationError = false;
         TimeZoneConfigParser timeZoneConfig = new TimeZoneConfigParser();
         ClockParser clockRead = new ClockParser();
-        int PreviousTimeZoneCheckBoxIndex = -1;
+        int PreviousTimeZoneIndex = -1;
         WetCurveParser wetCurveParser = new WetCurveParser();
         DryCurveParser dryCurveParser = new DryCurveParser();
         Custom_Block_Parser CFGCustom = new Custom_Block_Parser();
@@ -575,7 +575,7 @@ namespace Support_900
             {
                 // The bit with value 4 is the one reported as factory mode. For example, flags 21
                 // (0x15) gives true and 17 (0x11) gives false.
-                if ((flags & (UInt16)4) == (UInt16)4)
+                if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) == (UInt16)instrumentInformation.FACTORY_MODE)
                 {
                     factoryStatus = true;
                 }
@@ -593,7 +593,7 @@ namespace Support_900
 
             if (getInfoBlock())
             {
-                bool cellSet = false;
+                bool factoryModeSet = false;
                 UInt16 flags = 0;
 
                 status = getInformationFlags(ref flags);
@@ -601,19 +601,19 @@ namespace Support_900
                 {
                     // If the bit is already set, nothing is written and status stays true from the
                     // flag read, so the caller still reports the mode as set.
-                    if ((flags & (UInt16)4) == (UInt16)4)
+                    if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) == (UInt16)instrumentInformation.FACTORY_MODE)
                     {
-                        cellSet = true;
+                        factoryModeSet = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (!cellSet)
+                        if (!factoryModeSet)
                         {
                             // For example, flags 17 (0x11) becomes 21 (0x15) and is stored back as
                             // the decimal string "21".
-                            flags |= (UInt16)4;
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flags));
+                            flags |= (UInt16)instrumentInformation.FACTORY_MODE;
+                            infoPageParser.Flags = Convert.ToString(flags);
                             status = setInfoBlock();
                         }
                     }
@@ -659,20 +659,20 @@ namespace Support_900
 
             if (getInfoBlock())
             {
-                bool cellSet = false;
+                bool factoryModeClear = false;
                 UInt16 flags = 0;
 
                 status = getInformationFlags(ref flags);
                 if (status)
                 {
-                    if ((flags & (UInt16)4) != (UInt16)4)
+                    if ((flags & (UInt16)instrumentInformation.FACTORY_MODE) != (UInt16)instrumentInformation.FACTORY_MODE)
                     {
-                        cellSet = true;
+                        factoryModeClear = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (!cellSet)
+                        if (!factoryModeClear)
                         {
                             UInt16 mask = 0;
                             // 0xFFFB clears only the bit with value 4. For example, 21 (0x15) AND
@@ -680,7 +680,7 @@ namespace Support_900
                             // written and status stays true.
                             mask = 0xFFFB;
                             flags &= mask;
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flags));
+                            infoPageParser.Flags = Convert.ToString(flags);
                             status = setInfoBlock();
                         }
                     }
@@ -731,7 +731,7 @@ namespace Support_900
             if (status)
             {
                 // The bit with value 1 is the one reported as the Bluetooth status.
-                if ((flags & (UInt16)1) == (UInt16)1)
+                if ((flags & (UInt16)instrumentInformation.BLUETOOTH_ON) == (UInt16)instrumentInformation.BLUETOOTH_ON)
                 {
                     bluetoothStatus = true;
                 }

@@ -137,8 +137,7 @@ namespace Support_900
                 CFGParserA.flags_A = Convert.ToString(Convert.ToUInt16(CFGParserA.flags_A) | 16384);
             }
             this.memoTB.SelectAll();
-            string s = this.memoTB.Text; ;
-            CFGParserA.Memo = s;
+            CFGParserA.Memo = this.memoTB.Text;
 
             CFGParserA.MouthpieceBands1Active = CFGBandFormatter.MouthpieceBands1Active = Convert.ToString(Convert.ToInt16(this.chkMouthpieceBand1Active.Checked));
             CFGParserA.MouthpieceBands1Display = CFGBandFormatter.MouthpieceBands1Display = Convert.ToString(this.comMouthpieceBand1Display.SelectedIndex);
@@ -225,15 +224,15 @@ namespace Support_900
             CFGParserA.BarometricCompensationCHK = CFGParserB.BarometricCompensationCHK = this.BarometricCompensationCHC.Checked;
             if ( this.ddmmyy_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 0;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatDayMonthYear;
             }
             if (this.mmddyy_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 1;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatMonthDayYear;
             }
             if (this.yymmdd_rb.Checked == true)
             {
-                CFGParserA.DateFormat = CFGParserB.DateFormat = 2;
+                CFGParserA.DateFormat = CFGParserB.DateFormat = Constants.dateFormatYearMonthDay;
             }
             CFGParserA.Standard_x_10K = CFGParserB.Standard_x_10K = Converter.convertFloatStrToIntegerStrBasedOnUnitsHighResolution(StandardValue.Text, this.UnitsCB.SelectedIndex);
             CFGParserA.ServiceSetByCalibration = CFGParserB.ServiceSetByCalibration = this.serviceResetByCalibrationRB.Checked;

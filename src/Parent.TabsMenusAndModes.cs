@@ -23,13 +23,13 @@ namespace Support_900
         {
             switch (e.ProgressPercentage)
             {
-                case 0:
+                case (int)ProgressType.PROGRESS_DEBUG_OUTPUT:
                     {
                         if (e.UserState != null)
                             dprint(e.UserState.ToString());
                         break;
                     }
-                case 1:
+                case (int)ProgressType.PROGRESS_STATUS_UPDATE:
                     {
                         ftpStatusTX.Text = "        " + e.UserState.ToString();
                         // The status line gets 50 animation ticks before it is cleared, and the
@@ -39,14 +39,14 @@ namespace Support_900
                         animationTimer.Start();
                         break;
                     }
-                case 2:
+                case (int)ProgressType.PROGRESS_FTP_AVAILABLE:
                     {
                         ftpWorking = true;
                         update_ftp_status_image(ftpWorking);
                         Logger.Log("FTP available");
                         break;
                     }
-                case 3:
+                case (int)ProgressType.PROGRESS_FTP_UNAVAILABLE:
                     {
                         ftpWorking = false;
                         update_ftp_status_image(ftpWorking);
@@ -761,12 +761,12 @@ bool getTimeZoneConfiguration()
 
             if (getInfoBlock())
             {
-                bool df = false, factoryModeStatus = false;
-                df = getFactoryModeStatus(ref factoryModeStatus);
+                bool status = false, factoryModeStatus = false;
+                status = getFactoryModeStatus(ref factoryModeStatus);
 
                 // The icon is enabled only when the info block read, the status read and the
                 // status itself are all true.
-                if ((df == true)&( factoryModeStatus == true))
+                if ((status == true)&( factoryModeStatus == true))
                 {
                     factoryModetoolStripStatusIcon.Enabled = true;
                 }
@@ -828,15 +828,15 @@ bool getTimeZoneConfiguration()
         /// </summary>
         bool setEvaluationMode_ON()
         {
-            bool df = false;
+            bool status = false;
 
             if (getInfoBlock())
             {
                 bool evalMode = false;
                 ushort flagsVal = 0;
-                df = getInformationFlags(ref flagsVal);
+                status = getInformationFlags(ref flagsVal);
 
-                if (df == true)
+                if (status == true)
                 {
                     if ((flagsVal & (ushort)instrumentInformation.EVALUATION_MODE) == (ushort)instrumentInformation.EVALUATION_MODE)
                     {
@@ -852,14 +852,14 @@ bool getTimeZoneConfiguration()
                         if (evalMode == false)
                         {
                             infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flagsVal | (ushort)instrumentInformation.EVALUATION_MODE));
-                            df = setInfoBlock();
+                            status = setInfoBlock();
                         }
                     }
                 }
                 else
-                    df = false;
+                    status = false;
             }
-            return df;
+            return status;
         }
 
 
@@ -893,37 +893,37 @@ bool getTimeZoneConfiguration()
         /// </summary>
         bool setEvaluationMode_OFF()
         {
-            bool df = false;
+            bool status = false;
 
             if (getInfoBlock())
             {
-                bool evalMode = false;
+                bool evalModeClear = false;
                 ushort flagsVal = 0;
-                df = getInformationFlags(ref flagsVal);
+                status = getInformationFlags(ref flagsVal);
 
-                if (df == true)
+                if (status == true)
                 {
-                    if ((flagsVal & unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE)) != unchecked((ushort)(ushort)instrumentInformation.EVALUATION_MODE))
+                    if ((flagsVal & (ushort)instrumentInformation.EVALUATION_MODE) != (ushort)instrumentInformation.EVALUATION_MODE)
                     {
-                        evalMode = true;
+                        evalModeClear = true;
                     }
 
                     if (infoPageParser.PrepareStreamOut())
                     {
-                        if (evalMode == false)
+                        if (evalModeClear == false)
                         {
                             // Clears only the evaluation bit. The unchecked casts keep the
                             // complement within 16 bits.
                             flagsVal &= unchecked((ushort)~(ushort)instrumentInformation.EVALUATION_MODE);
-                            infoPageParser.Flags = Convert.ToString(Convert.ToUInt16(flagsVal));
-                            df = setInfoBlock();
+                            infoPageParser.Flags = Convert.ToString(flagsVal);
+                            status = setInfoBlock();
                         }
                     }
                 }
                 else
-                    df = false;
+                    status = false;
             }
-            return df;
+            return status;
         }
 
         private void clearEvaluationModeToolStripMenuItem_click(object sender, EventArgs e)

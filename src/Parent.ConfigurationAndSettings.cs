@@ -125,7 +125,7 @@ namespace Support_900
                         catch (System.Exception excep)
                         {
                             MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                            MessageBox.Show(excep.Message.ToString());
+                            MessageBox.Show(excep.Message);
                             return false;
                         }
                     }
@@ -152,7 +152,7 @@ namespace Support_900
         }
         void SendTimeDate(string Timestring, bool keepMutex)
         {
-            char[] DateTime = new char[20];
+            char[] timeDate = new char[20];
             Byte[] lTimeDateObject = new byte[200];
             int lObjectLength = 0;
             int i;
@@ -168,33 +168,33 @@ namespace Support_900
 
             PacketReceived = false;
 
-            for (i = 0; i < TimeDateLength - 1; i++) DateTime[i] = ',';
+            for (i = 0; i < TimeDateLength - 1; i++) timeDate[i] = ',';
 
             for (i = 0; i < TimeDateLength - 1; i++)
             {
                 switch (sFormat[i])
                 {
                     case 'y':
-                        DateTime[Year++] = Timestring[i];
+                        timeDate[Year++] = Timestring[i];
                         break;
                     case 'M':
-                        DateTime[Month++] = Timestring[i];
+                        timeDate[Month++] = Timestring[i];
                         break;
                     case 'd':
-                        DateTime[Day++] = Timestring[i];
+                        timeDate[Day++] = Timestring[i];
                         break;
                     case 'H':
-                        DateTime[Hour++] = Timestring[i];
+                        timeDate[Hour++] = Timestring[i];
                         break;
                     case 'm':
-                        DateTime[Minutes++] = Timestring[i];
+                        timeDate[Minutes++] = Timestring[i];
                         break;
                     case 's':
-                        DateTime[Seconds++] = Timestring[i];
+                        timeDate[Seconds++] = Timestring[i];
                         break;
                 }
             }
-            lTimeDateObject = System.Text.Encoding.ASCII.GetBytes(DateTime);
+            lTimeDateObject = System.Text.Encoding.ASCII.GetBytes(timeDate);
 
             Array.Resize(ref lTimeDateObject, lTimeDateObject.Length + 1);
             lObjectLength = lTimeDateObject.Length;
@@ -295,7 +295,7 @@ namespace Support_900
                             if (connectedDevice.IsThisATaiwanInstrument)
                             {
                                 GetCustomData();
-                                pastCustomData();
+                                pasteCustomData();
                                 progress.CustomeBlockUploadedOk = true;
                             }
 
@@ -321,7 +321,7 @@ namespace Support_900
                 catch (System.Exception excep)
                 {
                     MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                    MessageBox.Show(excep.Message.ToString());
+                    MessageBox.Show(excep.Message);
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
         void SaveDefaultData()
@@ -449,8 +449,8 @@ namespace Support_900
                 applicationSetup.DbServer1Address = "http://db1.vendor.example/Addjson/add_json";
                 applicationSetup.DbServer2Address = "https://db2.vendor.example/Addjson/add_json";
 
-                applicationSetup.DatabaseTitleCount = 41;
-                for (int rdx = 0; rdx < 41; rdx++)
+                applicationSetup.DatabaseTitleCount = Constants.defaultDatabaseTitleCount;
+                for (int rdx = 0; rdx < Constants.defaultDatabaseTitleCount; rdx++)
                 {
                     applicationSetup.DatabaseTitles[rdx] = Constants.defaultDatabaseFieldTitles[rdx];
                     applicationSetup.DatabaseIndexes[rdx] = Constants.defaultDatabaseFieldIndexes[rdx];
@@ -463,7 +463,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
 
@@ -528,15 +528,15 @@ namespace Support_900
                     applicationSetup.DatabaseIndexes = tmpAppSetup.DatabaseIndexes;
                     applicationSetup.DatabaseTitles = tmpAppSetup.DatabaseTitles;
                     int errors = 0;
-                    for (int rdx = 0; rdx < 50; rdx++)
+                    for (int rdx = 0; rdx < Constants.maxDatabaseTitles; rdx++)
                     {
                         if ((applicationSetup.DatabaseIndexes[rdx] == 0) && (applicationSetup.DatabaseTitles[rdx] == null))
                             errors++;
                     }
-                    if (errors == 50)
+                    if (errors == Constants.maxDatabaseTitles)
                     {
-                        applicationSetup.DatabaseTitleCount = 41;
-                        for (int rdx = 0; rdx < 50; rdx++)
+                        applicationSetup.DatabaseTitleCount = Constants.defaultDatabaseTitleCount;
+                        for (int rdx = 0; rdx < Constants.maxDatabaseTitles; rdx++)
                         {
                             applicationSetup.DatabaseTitles[rdx] = Constants.defaultDatabaseFieldTitles[rdx];
                             applicationSetup.DatabaseIndexes[rdx] = Constants.defaultDatabaseFieldIndexes[rdx];
@@ -696,7 +696,7 @@ namespace Support_900
             catch (System.Exception excep)
             {
                 MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                MessageBox.Show(excep.Message.ToString());
+                MessageBox.Show(excep.Message);
             }
         }
 

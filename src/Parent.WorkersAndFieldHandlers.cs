@@ -474,7 +474,7 @@ namespace Support_900
 
         private void printConfigToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Test();
+            PrintConfiguration();
         }
 
         /// <summary>
@@ -544,13 +544,13 @@ namespace Support_900
                         // This guard stops key auto-repeat from toggling the bit over and over
                         // while the keys are held.
                         debounceKeys = true;
-                        if ((applicationSetup.Options & 8) == 0)
+                        if ((applicationSetup.Options & Constants.OPT_ENGINEERING) == 0)
                         {
-                            UpdateOptions(applicationSetup.Options | 8);
+                            UpdateOptions(applicationSetup.Options | Constants.OPT_ENGINEERING);
                         }
                         else
                         {
-                            UpdateOptions(applicationSetup.Options & (~8));
+                            UpdateOptions(applicationSetup.Options & (~Constants.OPT_ENGINEERING));
                         }
                     }
                 }
@@ -574,7 +574,7 @@ namespace Support_900
         //============================================================================
         {
             bool first = true;
-            string cleanup = "";
+            string fileHeaders = "";
 
             OpenFileDialog openDialog = new OpenFileDialog();
             openDialog.Filter = "Service Database | *.csv";
@@ -586,14 +586,14 @@ namespace Support_900
             dbClearList();
             if (result == DialogResult.OK)
             {
-                // An empty file leaves cleanup as "" and adds no records.
+                // An empty file leaves fileHeaders as "" and adds no records.
                 foreach (string s in File.ReadLines(file))
                 {
                     s.Replace('\n', '\r');
                     if (first == true)
                     {
                         first = false;
-                        cleanup = s;
+                        fileHeaders = s;
                     }
                     else
                         ReadServiceDatabaseRecordReceived(s);
@@ -601,7 +601,7 @@ namespace Support_900
 
                 // The viewer is modal. The status texts are cleared and the form is disposed only
                 // after it closes.
-                ServiceDatabaseForm recvRecords = new ServiceDatabaseForm(ref cleanup, ref applicationSetup, ref dbRecords, " ", " ", " ", true, SDBDatabase);
+                ServiceDatabaseForm recvRecords = new ServiceDatabaseForm(ref fileHeaders, ref applicationSetup, ref dbRecords, " ", " ", " ", true, SDBDatabase);
                 recvRecords.ShowDialog();
                 DatabaseProgressSS.Text = "";  // now clear the status of the database processing
                 DBProgressStatus.Text = " ";
@@ -697,7 +697,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 // The wet and dry limits live on AdvancedSetup; the other fields below pin
@@ -720,7 +720,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = AdvancedSetup;
@@ -739,7 +739,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -758,7 +758,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -777,7 +777,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -796,7 +796,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -815,7 +815,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -834,7 +834,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -853,7 +853,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -872,7 +872,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -891,7 +891,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -910,7 +910,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -929,7 +929,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -956,7 +956,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -975,7 +975,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -994,7 +994,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1013,7 +1013,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1032,7 +1032,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1051,7 +1051,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1070,7 +1070,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;
@@ -1089,7 +1089,7 @@ namespace Support_900
 
             me = (TextBox)sender;
             if (me.Text == "")
-                ((TextBox)sender).Text = saveText;
+                me.Text = saveText;
             if (Validator(sender) == false)
             {
                 fixErrTab = simpleConfiguration;

@@ -64,7 +64,7 @@ namespace Support_900
                 // "0", so each flag is ORed in through a UInt16 round trip and stored back as
                 // text. For example, a ticked box, a fixed-date start and DST in effect now give
                 // 1|4|2 = "7".
-                timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 1u);
+                timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_USES_DST);
             }
 
             // The checkbox, not the zone data, decides whether rules are sent. An unticked box
@@ -118,7 +118,7 @@ namespace Support_900
                 // the end transition sets no flag.
                 if (rStart.IsFixedDateRule == true)
                 {
-                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 4u);
+                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_DST_FIXED_DATE);
                     timeZoneConfig.TzDstStartNumericalDay = rStart.Day.ToString();
                     // Fixed-date rules write 8 for day of week and 6 for week of month. Floating
                     // rules never use these values, because their days run 1 to 7 and their weeks
@@ -178,7 +178,7 @@ namespace Support_900
                     // is clear or the zone has no rules. It reflects the moment captured at the
                     // top of the method, so the same zone can give different flags in summer and
                     // in winter.
-                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | 2u);
+                    timeZoneConfig.TzFlags = Convert.ToString(Convert.ToUInt16(timeZoneConfig.TzFlags) | TimeZoneConfigParser.TIMEZONE_CFG_FLAGS_DST_APPLIED);
                 }
 
             }
@@ -224,12 +224,12 @@ namespace Support_900
             }
 
             // only take over the zone details when the selection has changed
-            if (PreviousTimeZoneCheckBoxIndex != TimeZoneCB.SelectedIndex)
+            if (PreviousTimeZoneIndex != TimeZoneCB.SelectedIndex)
             {
-                PreviousTimeZoneCheckBoxIndex = TimeZoneCB.SelectedIndex;
+                PreviousTimeZoneIndex = TimeZoneCB.SelectedIndex;
                 timeZoneChanged = true;
                 timeZoneConfig.TzDstStandardIdentifier = zones[TimeZoneCB.SelectedIndex].Id;
-                standardNameTextBox.Text = zones[TimeZoneCB.SelectedIndex].Id.ToString();
+                standardNameTextBox.Text = zones[TimeZoneCB.SelectedIndex].Id;
             }
 
             TimeZoneInfo zoneInfo = TimeZoneInfo.FindSystemTimeZoneById(zones[TimeZoneCB.SelectedIndex].Id);
@@ -913,7 +913,7 @@ namespace Support_900
 
             string tlowd = String.Format("Value too small - must be between {0} and {1}", lower, higher);
 
-            string thigh = String.Format("The value should be a whole number.", new object[] { });
+            string twhole = String.Format("The value should be a whole number.", new object[] { });
             string notText = String.Format("This should have a value.", new object[] { });
 
             // exit if the value is null, so that its still possible to save the file
@@ -959,7 +959,7 @@ namespace Support_900
                     tb.BackColor = Color.LightCoral;
                     badData_DisableOperations();
                     MessageBoxHelper.PrepToCenterMessageBoxOnForm(this);
-                    MessageBox.Show(thigh, "Validation Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(twhole, "Validation Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     isNum = false;
                 }
                 else // it was For some reason a converted number into a double.
